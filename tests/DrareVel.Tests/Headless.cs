@@ -1,0 +1,17 @@
+using System;
+using System.Threading;
+using Avalonia.Headless;
+
+namespace DrareVel.Tests;
+
+/// <summary>
+/// One headless Avalonia session for all tests, built from the program's own BuildAvaloniaApp,
+/// so App and its start run as they do on a desktop.
+/// </summary>
+public static class Headless
+{
+    private static readonly Lazy<HeadlessUnitTestSession> Session =
+        new(() => HeadlessUnitTestSession.StartNew(typeof(Program)), LazyThreadSafetyMode.ExecutionAndPublication);
+
+    public static void Run(Action action) => Session.Value.Dispatch(action, CancellationToken.None).GetAwaiter().GetResult();
+}
