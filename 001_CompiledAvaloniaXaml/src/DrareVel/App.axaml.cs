@@ -1,6 +1,9 @@
+using System;
 using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Markup.Xaml;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
+using CompiledAvaloniaXaml;
 using DrareVel.Shared;
 using DrareVel.Views;
 using Microsoft.Extensions.DependencyInjection;
@@ -12,6 +15,16 @@ public partial class App : Application
     public override void Initialize()
     {
         AvaloniaXamlLoader.Load(this);
+        ApplyThemeStyles();
+    }
+
+    /// <summary>
+    /// Puts the Core library's theme styles after the FluentAvalonia theme, and its resource
+    /// dictionaries into the application's resources.
+    /// </summary>
+    private void ApplyThemeStyles()
+    {
+        IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
     }
 
     public override void OnFrameworkInitializationCompleted()

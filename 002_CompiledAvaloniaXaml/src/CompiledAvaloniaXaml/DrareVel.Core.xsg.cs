@@ -73,9 +73,9 @@ namespace CompiledAvaloniaXaml {
                             // extension knows it targets a Setter's value. It is cleared straight
                             // after so later values in the same context don't see a stale target.
                             xamlIlContext.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                            global::Avalonia.Data.IBinding objLvl4_1 = (global::Avalonia.Data.IBinding)obj4_0.ProvideValue(xamlIlContext);
+                            global::Avalonia.Data.BindingBase objLvl4_1 = (global::Avalonia.Data.BindingBase)obj4_0.ProvideValue(xamlIlContext);
                             xamlIlContext.ProvideTargetProperty = null;
-                            global::Avalonia.Data.IBinding valueBinding_0 = objLvl4_1;
+                            global::Avalonia.Data.BindingBase valueBinding_0 = objLvl4_1;
                             obj3_2.Property = global::Avalonia.Controls.Primitives.TemplatedControl.BackgroundProperty;
                             obj3_2.Value = valueBinding_0;
                         }
@@ -198,7 +198,7 @@ namespace CompiledAvaloniaXaml {
             }
             // A Styles object is not a StyledElement, so this branch is skipped for the objects
             // passed in here. It only attaches the name scope when the root can hold one.
-            if (obj_0 is global::Avalonia.StyledElement ___styled_element__gen_2)
+            if ((object)obj_0 is global::Avalonia.StyledElement ___styled_element__gen_2)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_2, xamlIlContext.AvaloniaNameScope);
             }
@@ -339,7 +339,7 @@ namespace CompiledAvaloniaXaml {
                                 // A compiled binding, with its path built against the templated
                                 // parent's TargetWidth property. The (1) is the capacity given to
                                 // the path builder for its single element.
-                                var objLvl5_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1)
+                                var objLvl5_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Data.CompiledBindingPathBuilder()
                                     .TemplatedParent()
                                     .Property(global::DrareVel.Core.Controls.AnimatedIconButton.TargetWidthProperty,
                                             global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateAvaloniaPropertyAccessor)
@@ -347,9 +347,9 @@ namespace CompiledAvaloniaXaml {
                                 );
                                 global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension obj5_1 = objLvl5_1;
                                 xamlIlContext.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                                global::Avalonia.Data.IBinding objLvl5_2 = (global::Avalonia.Data.IBinding)obj5_1.ProvideValue(xamlIlContext);
+                                global::Avalonia.Data.BindingBase objLvl5_2 = (global::Avalonia.Data.BindingBase)obj5_1.ProvideValue(xamlIlContext);
                                 xamlIlContext.ProvideTargetProperty = null;
-                                global::Avalonia.Data.IBinding valueBinding_0 = objLvl5_2;
+                                global::Avalonia.Data.BindingBase valueBinding_0 = objLvl5_2;
                                 obj4_2.Property = global::Avalonia.Layout.Layoutable.WidthProperty;
                                 obj4_2.Value = valueBinding_0;
                             }
@@ -376,7 +376,7 @@ namespace CompiledAvaloniaXaml {
                             global::Avalonia.Styling.Setter obj4_2 = objLvl4_2;
                             xamlIlContext.PushParent(obj4_2);
                             {
-                                var objLvl5_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.CompiledBindingPathBuilder(1)
+                                var objLvl5_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Data.CompiledBindingPathBuilder()
                                     .TemplatedParent()
                                     .Property(global::DrareVel.Core.Controls.AnimatedIconButton.FullWidthProperty,
                                             global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindings.PropertyInfoAccessorFactory.CreateAvaloniaPropertyAccessor)
@@ -384,9 +384,9 @@ namespace CompiledAvaloniaXaml {
                                 );
                                 global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension obj5_1 = objLvl5_1;
                                 xamlIlContext.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                                global::Avalonia.Data.IBinding objLvl5_2 = (global::Avalonia.Data.IBinding)obj5_1.ProvideValue(xamlIlContext);
+                                global::Avalonia.Data.BindingBase objLvl5_2 = (global::Avalonia.Data.BindingBase)obj5_1.ProvideValue(xamlIlContext);
                                 xamlIlContext.ProvideTargetProperty = null;
-                                global::Avalonia.Data.IBinding valueBinding_0 = objLvl5_2;
+                                global::Avalonia.Data.BindingBase valueBinding_0 = objLvl5_2;
                                 obj4_2.Property = global::Avalonia.Layout.Layoutable.WidthProperty;
                                 obj4_2.Value = valueBinding_0;
                             }
@@ -452,9 +452,9 @@ namespace CompiledAvaloniaXaml {
                                 var objLvl5_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension("CustomizedAccentBarBackground1Brush");
                                 global::Avalonia.Markup.Xaml.MarkupExtensions.DynamicResourceExtension obj5_1 = objLvl5_1;
                                 xamlIlContext.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-                                global::Avalonia.Data.IBinding objLvl5_2 = (global::Avalonia.Data.IBinding)obj5_1.ProvideValue(xamlIlContext);
+                                global::Avalonia.Data.BindingBase objLvl5_2 = (global::Avalonia.Data.BindingBase)obj5_1.ProvideValue(xamlIlContext);
                                 xamlIlContext.ProvideTargetProperty = null;
-                                global::Avalonia.Data.IBinding valueBinding_0 = objLvl5_2;
+                                global::Avalonia.Data.BindingBase valueBinding_0 = objLvl5_2;
                                 obj4_5.Property = global::Avalonia.Controls.Presenters.ContentPresenter.BackgroundProperty;
                                 obj4_5.Value = valueBinding_0;
                             }
@@ -500,7 +500,7 @@ namespace CompiledAvaloniaXaml {
             }
             // Same name-scope handling as in the Shimmer styles; it is skipped when the root is a
             // plain Styles.
-            if (obj_0 is global::Avalonia.StyledElement ___styled_element__gen_2)
+            if ((object)obj_0 is global::Avalonia.StyledElement ___styled_element__gen_2)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_2, xamlIlContext.AvaloniaNameScope);
             }
@@ -652,7 +652,7 @@ namespace CompiledAvaloniaXaml {
             }
             // This checks obj_9, which refers to the same Styles as obj_0. The root here is never
             // pushed as a parent, unlike in the two methods above.
-            if (obj_9 is global::Avalonia.StyledElement ___styled_element__gen_7)
+            if ((object)obj_9 is global::Avalonia.StyledElement ___styled_element__gen_7)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_7, xamlIlContext.AvaloniaNameScope);
             }
@@ -701,7 +701,7 @@ namespace CompiledAvaloniaXaml {
                     _root.Add(objLvl2_0);
                 }
             }
-            if (obj_0 is global::Avalonia.StyledElement ___styled_element__gen_1)
+            if ((object)obj_0 is global::Avalonia.StyledElement ___styled_element__gen_1)
             {
                 global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_1, xamlIlContext.AvaloniaNameScope);
             }

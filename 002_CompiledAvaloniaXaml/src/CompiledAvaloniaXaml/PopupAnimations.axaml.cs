@@ -226,7 +226,7 @@ namespace CompiledAvaloniaXaml
             var subItemIconStyle = new Style
             {
                 Selector = Selectors.Name(
-                    Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType(null, typeof(MenuFlyoutSubItem)), ":icons")), typeof(Viewbox)),
+                    Selectors.OfType(Selectors.Template(Selectors.Class(Selectors.OfType(null, typeof(FAMenuFlyoutSubItem)), ":icons")), typeof(Viewbox)),
                     "IconRoot")
             };
             subItemIconStyle.Add(new Setter(Layoutable.WidthProperty, 18d));

@@ -13,7 +13,6 @@ using ColorTextBlock.Avalonia;
 
 namespace CompiledAvaloniaXaml
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ThemeStyles
     {
         /// <summary>
@@ -184,7 +183,7 @@ namespace CompiledAvaloniaXaml
 
             rootObject.Add(CreateStyle(
                 Selectors.OfType(
-                    Selectors.Template(Selectors.OfType(null, typeof(global::Markdown.Avalonia.Full.MarkdownScrollViewer))),
+                    Selectors.Template(Selectors.OfType(null, typeof(global::Markdown.Avalonia.MarkdownScrollViewer))),
                     typeof(ScrollViewer)),
                 Set(TemplatedControl.PaddingProperty, new Thickness(8, 8, 8, 8))));
         }

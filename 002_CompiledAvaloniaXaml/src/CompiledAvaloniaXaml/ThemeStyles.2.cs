@@ -136,7 +136,7 @@ namespace CompiledAvaloniaXaml
             // requested.
             var style = new Style();
             context.PushParent(style);
-            style.Selector = Selectors.Class(Selectors.OfType(null, typeof(TeachingTip)), "sr-accent");
+            style.Selector = Selectors.Class(Selectors.OfType(null, typeof(FATeachingTip)), "sr-accent");
             ((ResourceDictionary)style.Resources).AddDeferred("MyActionButtonTheme", XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<IServiceProvider, object>)&TeachingTipStylesClosure.BuildActionButtonTheme, context));
 
             var borderBrushSetter = new Setter();
@@ -192,7 +192,7 @@ namespace CompiledAvaloniaXaml
             // Changing MyActionButtonTheme changes both buttons.
             var actionButtonStyleSetter = new Setter();
             context.PushParent(actionButtonStyleSetter);
-            actionButtonStyleSetter.Property = TeachingTip.ActionButtonStyleProperty;
+            actionButtonStyleSetter.Property = FATeachingTip.ActionButtonStyleProperty;
             var actionButtonResource = new StaticResourceExtension("MyActionButtonTheme");
             context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
             var actionButtonValue = actionButtonResource.ProvideValue(context);
@@ -203,7 +203,7 @@ namespace CompiledAvaloniaXaml
 
             var closeButtonStyleSetter = new Setter();
             context.PushParent(closeButtonStyleSetter);
-            closeButtonStyleSetter.Property = TeachingTip.CloseButtonStyleProperty;
+            closeButtonStyleSetter.Property = FATeachingTip.CloseButtonStyleProperty;
             var closeButtonResource = new StaticResourceExtension("MyActionButtonTheme");
             context.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
             var closeButtonValue = closeButtonResource.ProvideValue(context);

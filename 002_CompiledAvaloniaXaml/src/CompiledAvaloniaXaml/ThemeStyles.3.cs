@@ -210,7 +210,7 @@ namespace CompiledAvaloniaXaml
             XamlIlContext.Context<global::Avalonia.Styling.Styles> agu;
             agu = serviceProvider;
             serviceProvider.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-            global::Avalonia.Data.Binding agv;
+            global::Avalonia.Data.ReflectionBinding agv;
             // The binding is created only after its RelativeSource and Converter are set and its
             // parent is popped. Moving this earlier would produce a binding without them.
             agv = ago.ProvideValue(agu);
@@ -270,7 +270,7 @@ namespace CompiledAvaloniaXaml
             XamlIlContext.Context<global::Avalonia.Styling.Styles> ahl;
             ahl = serviceProvider;
             serviceProvider.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-            global::Avalonia.Data.Binding ahm;
+            global::Avalonia.Data.ReflectionBinding ahm;
             ahm = ahf.ProvideValue(ahl);
             serviceProvider.ProvideTargetProperty = null;
             ahe.Value = ahm;
@@ -291,7 +291,7 @@ namespace CompiledAvaloniaXaml
             serviceProvider.PopParent();
             // The name scope is attached only when the root is a StyledElement. For a plain Styles
             // root the check fails and nothing is attached.
-            if (v is global::Avalonia.StyledElement __styledElement) { global::Avalonia.Controls.NameScope.SetNameScope(__styledElement, serviceProvider.AvaloniaNameScope); }
+            if ((object)v is global::Avalonia.StyledElement __styledElement) { global::Avalonia.Controls.NameScope.SetNameScope(__styledElement, serviceProvider.AvaloniaNameScope); }
 
             // Complete ends registration in the name scope once every named element has been
             // added.
@@ -365,13 +365,13 @@ namespace CompiledAvaloniaXaml
             // The FluentIcon part of the template is matched by name, so renaming that part in the
             // template stops every glyph rule here.
             afg = new global::Avalonia.Styling.Style(){ Selector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.PropertyEquals(global::Avalonia.Styling.Selectors.Nesting(null), global::DrareVel.Core.Controls.TouchDragThumb.OrientationProperty, global::Avalonia.Layout.Orientation.Horizontal)), typeof(global::DrareVel.Core.Controls.FluentIcon)), "FluentIcon")};
-            ((global::Avalonia.Styling.StyleBase)afg).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FontIcon.GlyphProperty, Value = "\uEE44"});
+            ((global::Avalonia.Styling.StyleBase)afg).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FAFontIcon.GlyphProperty, Value = "\uEE44"});
             ((global::Avalonia.Styling.StyleBase)@add).Add(afg);
             global::Avalonia.Styling.Style afj;
             afj = x;
             global::Avalonia.Styling.Style afk;
             afk = new global::Avalonia.Styling.Style(){ Selector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.PropertyEquals(global::Avalonia.Styling.Selectors.Nesting(null), global::DrareVel.Core.Controls.TouchDragThumb.OrientationProperty, global::Avalonia.Layout.Orientation.Vertical)), typeof(global::DrareVel.Core.Controls.FluentIcon)), "FluentIcon")};
-            ((global::Avalonia.Styling.StyleBase)afk).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FontIcon.GlyphProperty, Value = "\uEE46"});
+            ((global::Avalonia.Styling.StyleBase)afk).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FAFontIcon.GlyphProperty, Value = "\uEE46"});
             ((global::Avalonia.Styling.StyleBase)afj).Add(afk);
             global::Avalonia.Styling.Style afn;
             afn = x;
@@ -380,13 +380,13 @@ namespace CompiledAvaloniaXaml
             // Being more specific and added later, they override the plain orientation glyph. Both
             // orientations then share one compact glyph.
             afo = new global::Avalonia.Styling.Style(){ Selector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.PropertyEquals(global::Avalonia.Styling.Selectors.PropertyEquals(global::Avalonia.Styling.Selectors.Nesting(null), global::DrareVel.Core.Controls.TouchDragThumb.OrientationProperty, global::Avalonia.Layout.Orientation.Horizontal), global::DrareVel.Core.Controls.TouchDragThumb.IsCompactProperty, true)), typeof(global::DrareVel.Core.Controls.FluentIcon)), "FluentIcon")};
-            ((global::Avalonia.Styling.StyleBase)afo).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FontIcon.GlyphProperty, Value = "\uEE49"});
+            ((global::Avalonia.Styling.StyleBase)afo).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FAFontIcon.GlyphProperty, Value = "\uEE49"});
             ((global::Avalonia.Styling.StyleBase)afn).Add(afo);
             global::Avalonia.Styling.Style afr;
             afr = x;
             global::Avalonia.Styling.Style afs;
             afs = new global::Avalonia.Styling.Style(){ Selector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.PropertyEquals(global::Avalonia.Styling.Selectors.PropertyEquals(global::Avalonia.Styling.Selectors.Nesting(null), global::DrareVel.Core.Controls.TouchDragThumb.OrientationProperty, global::Avalonia.Layout.Orientation.Vertical), global::DrareVel.Core.Controls.TouchDragThumb.IsCompactProperty, true)), typeof(global::DrareVel.Core.Controls.FluentIcon)), "FluentIcon")};
-            ((global::Avalonia.Styling.StyleBase)afs).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FontIcon.GlyphProperty, Value = "\uEE49"});
+            ((global::Avalonia.Styling.StyleBase)afs).Add(new global::Avalonia.Styling.Setter(){ Property = global::FluentAvalonia.UI.Controls.FAFontIcon.GlyphProperty, Value = "\uEE49"});
             ((global::Avalonia.Styling.StyleBase)afr).Add(afs);
             global::Avalonia.Styling.Style afv;
             afv = x;
@@ -424,7 +424,7 @@ namespace CompiledAvaloniaXaml
             XamlIlContext.Context<global::Avalonia.Styling.Styles> agf;
             agf = serviceProvider;
             serviceProvider.ProvideTargetProperty = XamlIlHelpers.SetterValueProperty();
-            global::Avalonia.Data.Binding agg;
+            global::Avalonia.Data.ReflectionBinding agg;
             agg = age.ProvideValue(agf);
             serviceProvider.ProvideTargetProperty = null;
             agd.Value = agg;
@@ -443,7 +443,7 @@ namespace CompiledAvaloniaXaml
             serviceProvider.PopParent();
             t.Add(v);
             serviceProvider.PopParent();
-            if (s is global::Avalonia.StyledElement __styledElement) { global::Avalonia.Controls.NameScope.SetNameScope(__styledElement, serviceProvider.AvaloniaNameScope); }
+            if ((object)s is global::Avalonia.StyledElement __styledElement) { global::Avalonia.Controls.NameScope.SetNameScope(__styledElement, serviceProvider.AvaloniaNameScope); }
 
             serviceProvider.AvaloniaNameScope.Complete();
         }

@@ -18,7 +18,6 @@ using Avalonia.Controls.Primitives;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 namespace CompiledAvaloniaXaml
 {
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
     public partial class ThemeStyles
     {
         /// <summary>

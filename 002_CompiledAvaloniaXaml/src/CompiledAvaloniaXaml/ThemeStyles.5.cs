@@ -11,7 +11,7 @@ using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 using Avalonia.Media.Immutable;
 using Avalonia.Styling;
-using TeachingTip = FluentAvalonia.UI.Controls.TeachingTip;
+using TeachingTip = FluentAvalonia.UI.Controls.FATeachingTip;
 
 namespace CompiledAvaloniaXaml
 {
@@ -354,7 +354,7 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             private static void BindTemplate(AvaloniaObject target, AvaloniaProperty property, AvaloniaProperty source)
             {
-                AvaloniaObjectExtensions.Bind(target, property, new TemplateBinding(source), null);
+                target.Bind(property, new TemplateBinding(source));
             }
 
             /// <summary>
@@ -363,7 +363,7 @@ namespace CompiledAvaloniaXaml
             /// </summary>
             private static void BindResource(AvaloniaObject target, AvaloniaProperty property, string key)
             {
-                AvaloniaObjectExtensions.Bind(target, property, new DynamicResourceExtension(key), null);
+                target.Bind(property, new DynamicResourceExtension(key));
             }
 
             /// <summary>

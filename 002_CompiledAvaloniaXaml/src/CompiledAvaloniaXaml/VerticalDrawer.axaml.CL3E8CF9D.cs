@@ -58,7 +58,7 @@ namespace CompiledAvaloniaXaml
                 // Height comes from ContainerHeight on the templated control rather than from
                 // layout, because children of a Canvas are measured without a size limit.
                 BindTemplate(workingPanel, Layoutable.HeightProperty, VerticalDrawer.ContainerHeightProperty);
-                AvaloniaObjectExtensions.Bind(workingPanel, Layoutable.WidthProperty, CreateCanvasWidthBinding(nameScope), null);
+                workingPanel.Bind(Layoutable.WidthProperty, CreateCanvasWidthBinding(nameScope));
                 var transitions = new Transitions
                 {
                     new DoubleTransition
@@ -88,7 +88,7 @@ namespace CompiledAvaloniaXaml
                 backgroundElement.SetValue((AvaloniaProperty)Border.BorderThicknessProperty, borderWidth, BindingPriority.Template);
                 BindTemplate(backgroundElement, Border.BorderBrushProperty, TemplatedControl.BorderBrushProperty);
                 BindTemplate(backgroundElement, Border.CornerRadiusProperty, TemplatedControl.CornerRadiusProperty);
-                AvaloniaObjectExtensions.Bind(backgroundElement, Layoutable.MaxWidthProperty, CreateCanvasWidthBinding(nameScope), null);
+                backgroundElement.Bind(Layoutable.MaxWidthProperty, CreateCanvasWidthBinding(nameScope));
                 // RequestedWidth sets the preferred width, but MaxWidth caps it at the canvas
                 // width; for example a requested 800 in a 600-wide canvas renders 600 wide,
                 // centred.
@@ -142,11 +142,11 @@ namespace CompiledAvaloniaXaml
 
                 var collapseButton = CreateDrawerButton(serviceProvider, "\uEC5C", "收起", "Collapse");
                 buttonsPanel.Children.Add(collapseButton);
-                AvaloniaObjectExtensions.Bind(collapseButton, Visual.IsVisibleProperty, CreateStateVisibilityBinding(ObjectConverters.Equal), null);
+                collapseButton.Bind(Visual.IsVisibleProperty, CreateStateVisibilityBinding(ObjectConverters.Equal));
 
                 var openButton = CreateDrawerButton(serviceProvider, "\uEC5E", "展开", "Open");
                 buttonsPanel.Children.Add(openButton);
-                AvaloniaObjectExtensions.Bind(openButton, Visual.IsVisibleProperty, CreateStateVisibilityBinding(ObjectConverters.NotEqual), null);
+                openButton.Bind(Visual.IsVisibleProperty, CreateStateVisibilityBinding(ObjectConverters.NotEqual));
 
                 var closeButton = CreateDrawerButton(serviceProvider, "\uE671", "关闭", "Close");
                 buttonsPanel.Children.Add(closeButton);
@@ -170,7 +170,7 @@ namespace CompiledAvaloniaXaml
 
             private static void BindTemplate(AvaloniaObject target, AvaloniaProperty property, AvaloniaProperty source)
             {
-                AvaloniaObjectExtensions.Bind(target, property, new TemplateBinding(source), null);
+                target.Bind(property, new TemplateBinding(source));
             }
 
             private static Binding CreateCanvasWidthBinding(INameScope nameScope)
@@ -181,7 +181,7 @@ namespace CompiledAvaloniaXaml
                 // horizontally.
                 return new Binding("#PART_Canvas.Bounds.Width")
                 {
-                    NameScope = new WeakReference<INameScope>(nameScope)
+                    Source = nameScope.Find("PART_Canvas")
                 };
             }
 
@@ -223,7 +223,7 @@ namespace CompiledAvaloniaXaml
                 {
                     RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent)
                 };
-                AvaloniaObjectExtensions.Bind(button, Button.CommandProperty, commandBinding, null);
+                button.Bind(Button.CommandProperty, commandBinding);
                 return button;
             }
         }
