@@ -20,9 +20,9 @@ namespace CompiledAvaloniaXaml
     /// top-level types named XamlIlContext and XamlIlHelpers into every assembly with .axaml files,
     /// so these are nested here and reach the builders through inheritance.
     /// </summary>
-    public class CompiledXamlBase
+    public partial class CompiledXamlBase
     {
-        public static class XamlIlContext
+        public static partial class XamlIlContext
         {
             /// <summary>
             /// The service provider of one compiled XAML document: parent stack for StaticResource,
@@ -126,7 +126,7 @@ namespace CompiledAvaloniaXaml
             public IReadOnlyDictionary<string, IReadOnlyList<AvaloniaXamlIlXmlNamespaceInfo>> XmlNamespaces { get; }
         }
 
-        public static class XamlIlHelpers
+        public static partial class XamlIlHelpers
         {
             private static readonly ClrPropertyInfo SetterValue = new("Value",
                 o => ((Setter)o).Value, (o, v) => ((Setter)o).Value = v, typeof(object));
@@ -140,7 +140,7 @@ namespace CompiledAvaloniaXaml
         }
 
         /// <summary>Sets a value on a property, or binds it where the value is a binding.</summary>
-        public static class XamlDynamicSetters
+        public static partial class XamlDynamicSetters
         {
             private static void Apply(AvaloniaObject target, AvaloniaProperty property, BindingPriority priority, object? value)
             {
