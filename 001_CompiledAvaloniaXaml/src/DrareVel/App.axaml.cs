@@ -25,6 +25,8 @@ public partial class App : Application
     private void ApplyThemeStyles()
     {
         IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
+        Styles.Add(ThemeStyles.CreateVerticalDrawerStyles(new ThemeStyles.XamlIlContext.Context<object>(Root(), null, null)));
+        Styles.Add(ThemeStyles.CreateAdvancedImageIconStyles(new ThemeStyles.XamlIlContext.Context<object>(Root(), null, null)));
     }
 
     public override void OnFrameworkInitializationCompleted()

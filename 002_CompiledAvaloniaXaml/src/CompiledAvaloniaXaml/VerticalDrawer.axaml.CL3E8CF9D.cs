@@ -179,7 +179,7 @@ namespace CompiledAvaloniaXaml
                 // laid-out width, so the sheet never grows wider than the area the drawer has; a
                 // Canvas does not stretch its children, so this binding is what sizes the panel
                 // horizontally.
-                return new Binding("#PART_Canvas.Bounds.Width")
+                return new Binding("Bounds.Width")
                 {
                     Source = nameScope.Find("PART_Canvas")
                 };
