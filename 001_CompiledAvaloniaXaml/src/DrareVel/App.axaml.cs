@@ -25,6 +25,11 @@ public partial class App : Application
     private void ApplyThemeStyles()
     {
         IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
+        Styles.Add(ThemeStyles.BuildDrawerHostStyles(Root()));
+        Styles.Add(ThemeStyles.BuildTouchDragThumbStyles(Root()));
+        Styles.Add(ThemeStyles.CreateHighlightBoxStyles(Root()));
+        Styles.Add(ThemeStyles.CreateStickerControlStyles(Root()));
+        Styles.Add(ThemeStyles.CreateStickyScrollViewerStyles(Root()));
     }
 
     public override void OnFrameworkInitializationCompleted()
