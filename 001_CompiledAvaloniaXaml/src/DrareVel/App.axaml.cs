@@ -25,6 +25,13 @@ public partial class App : Application
     private void ApplyThemeStyles()
     {
         IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
+        Styles.Add(ThemeStyles.BuildNavigationBackButtonStyles(Root()));
+        Styles.Add(ThemeStyles.BuildTabControlWithBarrierStyles(Root()));
+        Styles.Add(ThemeStyles.BuildTeachingTipStyles(Root()));
+        Styles.Add(ThemeStyles.BuildThingStyles(Root()));
+        Styles.Add(ThemeStyles.CreateLayerStyles(Root()));
+        Styles.Add(ThemeStyles.CreateTabStripStyles(Root()));
+        Styles.Add(ThemeStyles.CreateUtilsStyles(Root()));
     }
 
     public override void OnFrameworkInitializationCompleted()

@@ -271,7 +271,7 @@ namespace CompiledAvaloniaXaml
                 BindResource(continueIndicator, Shape.FillProperty, "AccentTextFillColorPrimaryBrush");
                 // The arrow is not hit-testable, so pointer input over it reaches the content and
                 // buttons beneath.
-                continueIndicator.SetValue(InputElement.IsHitTestVisibleProperty, false, BindingPriority.Template);
+                continueIndicator.SetValue(Avalonia.Input.InputElement.IsHitTestVisibleProperty, false, BindingPriority.Template);
                 continueIndicator.SetValue(Shape.StretchProperty, Stretch.Uniform, BindingPriority.Template);
                 // The centre origin makes the Y-axis flip turn the arrow about its own middle
                 // rather than its left edge.

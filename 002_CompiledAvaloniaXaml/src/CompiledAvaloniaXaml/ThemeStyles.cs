@@ -111,9 +111,9 @@ namespace CompiledAvaloniaXaml
             resources.AddDeferred("TabItemStyle",
                 XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<object>(TabStripBuilders.Build_1, context));
             resources.AddDeferred("TabStripStyle",
-                XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<object>(TabStripBuilders.Build_3, context));
+                XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<object>(TabStripBuilders.BuildTabStripTheme, context));
             resources.AddDeferred("DefaultPanel",
-                XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<object>(TabStripBuilders.Build_7, context));
+                XamlIlRuntimeHelpers.DeferredTransformationFactoryV2<object>(TabStripBuilders.BuildWrapPanel, context));
 
             context.PopParent();
         }
