@@ -25,6 +25,13 @@ public partial class App : Application
     private void ApplyThemeStyles()
     {
         IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
+        Resources.MergedDictionaries.Add(ThemeStyles.CreateThemeBase(Root()));
+        Resources.MergedDictionaries.Add(ThemeStyles.CreateTwoIconsMaskTemplate(Root()));
+        Resources.MergedDictionaries.Add(ThemeStyles.CreateSimpleTextOverlayTemplate(Root()));
+        Styles.Add(ThemeStyles.CreateDefaultStyles(Root()));
+        Styles.Add(ThemeStyles.CreateFieldStyles(Root()));
+        Styles.Add(ThemeStyles.CreateEmptiableStyles(Root()));
+        Styles.Add(ThemeStyles.CreateEmptyStyles(Root()));
     }
 
     public override void OnFrameworkInitializationCompleted()

@@ -12,6 +12,7 @@ namespace CompiledAvaloniaXaml {
             return __root;
         }
         public static unsafe void PopulateTwoIconsMaskTemplate(global::System.IServiceProvider param, global::Avalonia.Controls.ResourceDictionary __root) {
+            param = WithRootObject(param, __root);
             // AddDeferred stores a factory, not the template, so Build_1 runs on the first lookup
             // of this key rather than when the dictionary is filled. A second Add with the same
             // key in the same dictionary would throw.
@@ -23,6 +24,7 @@ namespace CompiledAvaloniaXaml {
             return __root;
         }
         public static unsafe void PopulateSimpleTextOverlayTemplate(global::System.IServiceProvider param, global::Avalonia.Controls.ResourceDictionary __root) {
+            param = WithRootObject(param, __root);
             __root.AddDeferred("NotificationSimpleTextOverlayTemplate", global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<object>((nint)(delegate*<global::System.IServiceProvider, object>)&SimpleTextOverlayTemplateClosure.Build_1, param));
         }
         public static global::Avalonia.Controls.ResourceDictionary CreateSimpleTextOverlayTemplate(global::System.IServiceProvider param) {
@@ -31,6 +33,7 @@ namespace CompiledAvaloniaXaml {
             return __root;
         }
         public static unsafe void PopulateThemeBase(global::System.IServiceProvider param, global::Avalonia.Controls.ResourceDictionary __root) {
+            param = WithRootObject(param, __root);
             // EnsureCapacity reserves room for the 19 keyed entries added directly below; merged
             // dictionaries are not counted because they live in MergedDictionaries, not in this
             // dictionary.
@@ -40,8 +43,8 @@ namespace CompiledAvaloniaXaml {
             // its own root service provider built from param.
             __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateImageMaskTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
             __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateSpecialImageTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
-            __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateTwoIconsMaskTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
-            __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateSimpleTextOverlayTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
+            __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateTwoIconsMaskTemplate(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
+            __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateSimpleTextOverlayTemplate(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
             __root.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateHyperlinkPermTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(param)));
             // Plain IDictionary.Add stores the value at once instead of deferring it; an existing
             // key makes this throw rather than overwrite.
@@ -86,6 +89,7 @@ namespace CompiledAvaloniaXaml {
             return __root;
         }
         public static unsafe void PopulateFieldStyles(global::System.IServiceProvider param, global::Avalonia.Styling.Styles __root) {
+            param = WithRootObject(param, __root);
             __root.Add(new global::Avalonia.Styling.Style() {
                 // The selector matches Field exactly by type; subclasses of Field do not pick up
                 // this style.
@@ -157,6 +161,7 @@ namespace CompiledAvaloniaXaml {
             return __root;
         }
         public static unsafe void PopulateEmptiableStyles(global::System.IServiceProvider param, global::Avalonia.Styling.Styles __root) {
+            param = WithRootObject(param, __root);
             __root.Add(new global::Avalonia.Styling.Style() {
                 // Matches the Emptiable type exactly; the children below switch which presenter is
                 // visible based on the :empty pseudo-class.
@@ -203,6 +208,7 @@ namespace CompiledAvaloniaXaml {
             return __root;
         }
         public static unsafe void PopulateEmptyStyles(global::System.IServiceProvider param, global::Avalonia.Styling.Styles __root) {
+            param = WithRootObject(param, __root);
             __root.Add(new global::Avalonia.Styling.Style() {
                 // Empty gets only a template here; whether it is visible is decided by the
                 // Emptiable styles above.
