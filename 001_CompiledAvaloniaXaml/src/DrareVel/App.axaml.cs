@@ -4,6 +4,9 @@ using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using CompiledAvaloniaXaml;
+using DrareVel.Core.Abstractions.Services;
+using DrareVel.Core.Controls.LessonsControls;
+using DrareVel.Services;
 using DrareVel.Shared;
 using DrareVel.Views;
 using Microsoft.Extensions.DependencyInjection;
@@ -25,6 +28,7 @@ public partial class App : Application
     private void ApplyThemeStyles()
     {
         IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
+        Resources.Add(typeof(LessonsListBox), ThemeStyles.BuildLessonsListBoxTheme(Root()));
     }
 
     public override void OnFrameworkInitializationCompleted()
@@ -39,6 +43,6 @@ public partial class App : Application
 
     private static IServiceCollection ConfigureServices(IServiceCollection services)
     {
-        return services;
+        return services.AddSingleton<IProfileService, ProfileService>();
     }
 }

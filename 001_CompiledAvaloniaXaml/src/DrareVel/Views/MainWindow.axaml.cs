@@ -1,4 +1,7 @@
 using Avalonia.Controls;
+using DrareVel.Core.Abstractions.Services;
+using DrareVel.Shared;
+using DrareVel.ViewModels;
 
 namespace DrareVel.Views;
 
@@ -7,5 +10,6 @@ public partial class MainWindow : Window
     public MainWindow()
     {
         InitializeComponent();
+        DataContext = new MainViewModel(IAppHost.GetService<IProfileService>());
     }
 }
