@@ -1,9 +1,9 @@
-using System;
 using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Markup.Xaml;
-using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using CompiledAvaloniaXaml;
+using DrareVel.Core.Abstractions.Services;
+using DrareVel.Services;
 using DrareVel.Shared;
 using DrareVel.Views;
 using Microsoft.Extensions.DependencyInjection;
@@ -15,18 +15,8 @@ public partial class App : Application
     public override void Initialize()
     {
         AvaloniaXamlLoader.Load(this);
-        ApplyThemeStyles();
-    }
-
-    /// <summary>
-    /// Puts the Core library's theme styles after the FluentAvalonia theme, and its resource
-    /// dictionaries into the application's resources.
-    /// </summary>
-    private void ApplyThemeStyles()
-    {
-        IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
-        Styles.Add(ThemeStyles.CreateVerticalDrawerStyles(new ThemeStyles.XamlIlContext.Context<object>(Root(), null, null)));
-        Styles.Add(ThemeStyles.CreateAdvancedImageIconStyles(new ThemeStyles.XamlIlContext.Context<object>(Root(), null, null)));
+        // The Core theme styles go after the FluentAvalonia theme of App.axaml.
+        ThemeStyles.ApplyTo(this);
     }
 
     public override void OnFrameworkInitializationCompleted()
@@ -41,6 +31,6 @@ public partial class App : Application
 
     private static IServiceCollection ConfigureServices(IServiceCollection services)
     {
-        return services;
+        return services.AddSingleton<IProfileService, ProfileService>();
     }
 }

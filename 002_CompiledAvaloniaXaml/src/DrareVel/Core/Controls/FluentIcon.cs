@@ -18,7 +18,5 @@ public class FluentIcon : FAFontIcon
         Glyph = glyph;
     }
 
-    protected override System.Type StyleKeyOverride => typeof(FAFontIcon);
-
     public object ProvideValue() => this;
 }

@@ -1,0 +1,43 @@
+using System;
+using Avalonia;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
+using DrareVel.Core.Controls.LessonsControls;
+
+namespace CompiledAvaloniaXaml
+{
+    public partial class ThemeStyles
+    {
+        /// <summary>
+        /// Puts every Core style group after the styles the application already has (its theme),
+        /// and the Core resource dictionaries and control themes into its resources.
+        /// </summary>
+        public static void ApplyTo(Application app)
+        {
+            IServiceProvider Root() => new XamlIlContext.Context<Application>(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!), null, null) { RootObject = app };
+
+            app.Resources.MergedDictionaries.Add(CreateThemeBase(Root()));
+            app.Resources.MergedDictionaries.Add(CreateTwoIconsMaskTemplate(Root()));
+            app.Resources.MergedDictionaries.Add(CreateSimpleTextOverlayTemplate(Root()));
+            app.Resources.Add(typeof(LessonsListBox), BuildLessonsListBoxTheme(Root()));
+
+            app.Styles.Add(CreateDefaultStyles(Root()));
+            app.Styles.Add(CreateFieldStyles(Root()));
+            app.Styles.Add(CreateEmptiableStyles(Root()));
+            app.Styles.Add(CreateEmptyStyles(Root()));
+            app.Styles.Add(BuildNavigationBackButtonStyles(Root()));
+            app.Styles.Add(BuildTabControlWithBarrierStyles(Root()));
+            app.Styles.Add(BuildTeachingTipStyles(Root()));
+            app.Styles.Add(BuildThingStyles(Root()));
+            app.Styles.Add(BuildDrawerHostStyles(Root()));
+            app.Styles.Add(BuildTouchDragThumbStyles(Root()));
+            app.Styles.Add(CreateHighlightBoxStyles(Root()));
+            app.Styles.Add(CreateStickerControlStyles(Root()));
+            app.Styles.Add(CreateStickyScrollViewerStyles(Root()));
+            app.Styles.Add(CreateLayerStyles(Root()));
+            app.Styles.Add(CreateTabStripStyles(Root()));
+            app.Styles.Add(CreateUtilsStyles(Root()));
+            app.Styles.Add(CreateVerticalDrawerStyles(Root()));
+            app.Styles.Add(CreateAdvancedImageIconStyles(Root()));
+        }
+    }
+}
