@@ -1,4 +1,5 @@
 using Avalonia.Controls;
+using Avalonia.Interactivity;
 using DrareVel.Core.Abstractions.Services;
 using DrareVel.Shared;
 using DrareVel.ViewModels;
@@ -11,5 +12,10 @@ public partial class MainWindow : Window
     {
         InitializeComponent();
         DataContext = new MainViewModel(IAppHost.GetService<IProfileService>());
+    }
+
+    private void ButtonOpenProfileSettings_OnClick(object? sender, RoutedEventArgs e)
+    {
+        new ProfileSettingsWindow().Show(this);
     }
 }
