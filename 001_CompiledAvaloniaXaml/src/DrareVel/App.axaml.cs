@@ -25,6 +25,14 @@ public partial class App : Application
     private void ApplyThemeStyles()
     {
         IServiceProvider Root() => XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!);
+        Styles.Add(ThemeStyles.CreateShimmerStyles(Root()));
+        Styles.Add(ThemeStyles.CreateAnimatedIconButtonStyles(Root()));
+        Styles.Add(ThemeStyles.CreateStackPanelIntroAnimationStyles(Root()));
+        Styles.Add(ThemeStyles.CreateWrapPanelResizingAnimationStyles(Root()));
+        Styles.Add(ThemeStyles.CreatePopupAnimations(Root()));
+        Styles.Add(ThemeStyles.CreateComponentsPanelStyles(Root()));
+        Styles.Add(ThemeStyles.CreateSlidingListBoxStyles(Root()));
+        Styles.Add(ThemeStyles.CreateMenuItemStyles(Root()));
     }
 
     public override void OnFrameworkInitializationCompleted()

@@ -337,8 +337,7 @@ namespace CompiledAvaloniaXaml {
                             xamlIlContext.PushParent(obj4_2);
                             {
                                 // A compiled binding, with its path built against the templated
-                                // parent's TargetWidth property. The (1) is the capacity given to
-                                // the path builder for its single element.
+                                // parent's TargetWidth property.
                                 var objLvl5_1 = new global::Avalonia.Markup.Xaml.MarkupExtensions.CompiledBindingExtension(new global::Avalonia.Data.CompiledBindingPathBuilder()
                                     .TemplatedParent()
                                     .Property(global::DrareVel.Core.Controls.AnimatedIconButton.TargetWidthProperty,
