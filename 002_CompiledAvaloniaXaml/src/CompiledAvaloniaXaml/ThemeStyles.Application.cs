@@ -24,6 +24,14 @@ namespace CompiledAvaloniaXaml
             app.Styles.Add(CreateFieldStyles(Root()));
             app.Styles.Add(CreateEmptiableStyles(Root()));
             app.Styles.Add(CreateEmptyStyles(Root()));
+            app.Styles.Add(CreateShimmerStyles(Root()));
+            app.Styles.Add(CreateAnimatedIconButtonStyles(Root()));
+            app.Styles.Add(CreateStackPanelIntroAnimationStyles(Root()));
+            app.Styles.Add(CreateWrapPanelResizingAnimationStyles(Root()));
+            app.Styles.Add(CreatePopupAnimations(Root()));
+            app.Styles.Add(CreateComponentsPanelStyles(Root()));
+            app.Styles.Add(CreateSlidingListBoxStyles(Root()));
+            app.Styles.Add(CreateMenuItemStyles(Root()));
             app.Styles.Add(BuildNavigationBackButtonStyles(Root()));
             app.Styles.Add(BuildTabControlWithBarrierStyles(Root()));
             app.Styles.Add(BuildTeachingTipStyles(Root()));
