@@ -2,6 +2,9 @@ using System;
 using System.Threading;
 using Avalonia.Headless;
 
+// All tests share one UI thread; a test that pushes dispatcher frames must not run another test nested inside.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DrareVel.Tests;
 
 /// <summary>

@@ -4,6 +4,7 @@ using Avalonia.Controls;
 using Avalonia.Headless;
 using Avalonia.Layout;
 using Avalonia.LogicalTree;
+using Avalonia.Threading;
 using Avalonia.VisualTree;
 using DrareVel.Core.Controls;
 using Xunit;
@@ -20,6 +21,9 @@ public class AnimatedIconButtonTests
             var button = new AnimatedIconButton { Glyph = "\uE70F", Text = "Edit", TargetWidth = 20, FullWidth = 80 };
             var window = new Window { Content = button, Width = 300, Height = 100 };
             window.Show();
+            // Hit testing reads the rendered scene: let one frame render before moving the pointer.
+            Dispatcher.UIThread.RunJobs();
+            AvaloniaHeadlessPlatform.ForceRenderTimerTick();
             var inner = button.GetVisualDescendants().OfType<Button>().Single(b => b.Name == "PART_Button");
             var canvas = inner.GetLogicalDescendants().OfType<Canvas>().Single(c => c.Name == "Canvas");
             var label = canvas.GetLogicalDescendants().OfType<TextBlock>().Single(t => t.Name == "TextElement");
