@@ -39,9 +39,9 @@ namespace CompiledAvaloniaXaml {
                 thumbTemplate.Templates.Add("LineTimePointAdorner", CreateAdornerTemplate(Build_19, serviceProvider));
 
                 var itemBehavior = new TimeLineListItemBehavior();
-                itemBehavior[!TimeLineListItemBehavior.ListBoxItemProperty] = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).TemplatedParent().Build());
+                itemBehavior[!TimeLineListItemBehavior.ListBoxItemProperty] = new CompiledBindingExtension(new CompiledBindingPathBuilder().TemplatedParent().Build());
                 // Level 0 resolves the nearest TimeLineListControl ancestor.
-                itemBehavior[!TimeLineListItemBehavior.ParentListBoxProperty] = new CompiledBindingExtension(new CompiledBindingPathBuilder(1).Ancestor(typeof(TimeLineListControl), 0).Build());
+                itemBehavior[!TimeLineListItemBehavior.ParentListBoxProperty] = new CompiledBindingExtension(new CompiledBindingPathBuilder().Ancestor(typeof(TimeLineListControl), 0).Build());
                 itemBehavior.SetValue(TimeLineListItemBehavior.ThumbTemplateProperty, (IControlTemplate)thumbTemplate);
 
                 var presenter = new ContentPresenter {
@@ -77,7 +77,7 @@ namespace CompiledAvaloniaXaml {
             }
 
             private static CompiledBindingExtension CreateTimeTypeBinding() {
-                return new CompiledBindingExtension(new CompiledBindingPathBuilder(1)
+                return new CompiledBindingExtension(new CompiledBindingPathBuilder()
                     .Property(XamlIlHelpers.eml(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor)
                     .Build());
             }

@@ -25,7 +25,7 @@ namespace CompiledAvaloniaXaml
 
                 static CompiledBindingExtension BindingTo(AvaloniaProperty property, bool negate = false)
                 {
-                    var builder = new CompiledBindingPathBuilder(1);
+                    var builder = new CompiledBindingPathBuilder();
                     // Not() is added before the property step, so the bound boolean arrives
                     // inverted.
                     if (negate)
@@ -93,7 +93,7 @@ namespace CompiledAvaloniaXaml
                 // The resource may come back as a binding rather than a plain value; a binding
                 // must be attached with Bind, while SetValue would store the binding object itself
                 // as the theme.
-                if (theme is IBinding themeBinding)
+                if (theme is BindingBase themeBinding)
                 {
                     button.Bind(StyledElement.ThemeProperty, themeBinding);
                 }
