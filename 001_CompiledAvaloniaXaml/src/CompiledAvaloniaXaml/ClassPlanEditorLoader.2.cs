@@ -140,7 +140,7 @@ namespace CompiledAvaloniaXaml
                     .Descendant()
                     .OfType<ListBox>()
                     .Name("PART_InnerListBox"));
-                innerListStyle.Setters.Add(new Setter(ItemsControl.ItemsSourceProperty, CreateCellBinding("SubjectsList.Subjects")));
+                innerListStyle.Setters.Add(new Setter(ItemsControl.ItemsSourceProperty, CreateCellBinding("Subjects")));
                 innerListStyle.Setters.Add(new Setter(SelectingItemsControl.SelectedValueProperty, CreateCellBinding("ClassInfo.SubjectId")));
                 popup.Styles.Add(innerListStyle);
 

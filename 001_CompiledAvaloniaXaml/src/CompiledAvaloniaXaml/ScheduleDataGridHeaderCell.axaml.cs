@@ -10,6 +10,7 @@ using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Media;
 using Avalonia.Styling;
 using DrareVel.Controls;
+using DrareVel.Controls.ScheduleDataGrid;
 using DrareVel.Core.Controls;
 using DrareVel.Core.Controls.Tutorial;
 
@@ -35,8 +36,7 @@ public partial class ClassPlanEditorLoader
                 RowDefinitions = new RowDefinitions("Auto,Auto,Auto"),
                 ColumnDefinitions = new ColumnDefinitions("*,Auto")
             };
-            var nameScope = new NameScope();
-            NameScope.SetNameScope(grid, nameScope);
+            var nameScope = (INameScope)serviceProvider.GetService(typeof(INameScope))!;
 
             // 星期
             var dayText = new TextBlock();
@@ -190,7 +190,7 @@ public partial class ClassPlanEditorLoader
             });
             settingsButton.SetValue(ContentControl.ContentProperty, new FluentIcon("\uEF27").ProvideValue(), BindingPriority.Template);
             settingsButton.Name = "PART_ButtonOpenClassPlanSettings";
-            // The name scope set on the grid is what the templated control searches for template
+            // The template's name scope is what the templated control searches for template
             // parts, so the button must be registered under exactly this PART_ name or it cannot
             // be found by name.
             nameScope.Register("PART_ButtonOpenClassPlanSettings", settingsButton);

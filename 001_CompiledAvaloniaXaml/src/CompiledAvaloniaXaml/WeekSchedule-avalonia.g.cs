@@ -133,12 +133,12 @@ namespace CompiledAvaloniaXaml
                 weekScheduleGrid.Columns.Add(CreateDayColumn(context, 6, &Build_9));
 
                 // Loading indicator
-                var loadingRing = new global::FluentAvalonia.UI.Controls.ProgressRing();
+                var loadingRing = new global::FluentAvalonia.UI.Controls.FAProgressRing();
                 root.Children.Add(loadingRing);
                 loadingRing.SetValue(Grid.RowProperty, 1, BindingPriority.Template);
                 loadingRing.SetValue(Layoutable.WidthProperty, 48.0, BindingPriority.Template);
                 loadingRing.SetValue(Layoutable.HeightProperty, 48.0, BindingPriority.Template);
-                AvaloniaObjectExtensions.Bind(loadingRing, Visual.IsVisibleProperty,
+                loadingRing.Bind(Visual.IsVisibleProperty,
                     new TemplateBinding(global::DrareVel.Controls.ScheduleDataGrid.ScheduleDataGrid.IsLoadingProperty));
                 loadingRing.SetValue(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center, BindingPriority.Template);
                 loadingRing.SetValue(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center, BindingPriority.Template);
@@ -173,9 +173,9 @@ namespace CompiledAvaloniaXaml
                 noTimeLayoutsPanel.Children.Add(noTimeLayoutsHint);
                 noTimeLayoutsHint.SetValue(global::DrareVel.Core.Controls.Empty.TextProperty, "您需要先设置时间表才能创建课表", BindingPriority.Template);
                 var noTimeLayoutsIcon = new global::DrareVel.Core.Controls.FluentIconSource("\uF0ED");
-                noTimeLayoutsIcon.SetValue(global::FluentAvalonia.UI.Controls.FontIconSource.FontSizeProperty, 64.0, BindingPriority.Template);
+                noTimeLayoutsIcon.SetValue(global::FluentAvalonia.UI.Controls.FAFontIconSource.FontSizeProperty, 64.0, BindingPriority.Template);
                 noTimeLayoutsHint.SetValue(global::DrareVel.Core.Controls.Empty.IconProperty,
-                    (global::FluentAvalonia.UI.Controls.IconSource)noTimeLayoutsIcon.ProvideValue(), BindingPriority.Template);
+                    (global::FluentAvalonia.UI.Controls.FAIconSource)noTimeLayoutsIcon.ProvideValue(), BindingPriority.Template);
 
                 var goToTimeLayoutsButton = new Button();
                 noTimeLayoutsPanel.Children.Add(goToTimeLayoutsButton);
@@ -222,12 +222,12 @@ namespace CompiledAvaloniaXaml
                 };
             }
 
-            private static Binding DataBinding(global::System.IServiceProvider context, string path, BindingMode mode = BindingMode.Default)
+            private static ReflectionBinding DataBinding(global::System.IServiceProvider context, string path, BindingMode mode = BindingMode.Default)
             {
                 return new ReflectionBindingExtension(path) { Mode = mode }.ProvideValue(context);
             }
 
-            private static Binding TemplatedParentBinding(global::System.IServiceProvider context, string path)
+            private static ReflectionBinding TemplatedParentBinding(global::System.IServiceProvider context, string path)
             {
                 return new ReflectionBindingExtension
                 {
@@ -248,9 +248,9 @@ namespace CompiledAvaloniaXaml
 
             private static void SetOrBind(AvaloniaObject target, AvaloniaProperty property, object value)
             {
-                if (value is IBinding binding)
+                if (value is BindingBase binding)
                 {
-                    AvaloniaObjectExtensions.Bind(target, property, binding);
+                    target.Bind(property, binding);
                 }
                 else
                 {

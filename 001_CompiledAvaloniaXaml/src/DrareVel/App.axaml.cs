@@ -17,6 +17,7 @@ public partial class App : Application
         AvaloniaXamlLoader.Load(this);
         // The Core theme styles go after the FluentAvalonia theme of App.axaml.
         ThemeStyles.ApplyTo(this);
+        ClassPlanEditorLoader.AddScheduleDataGridThemes(this);
     }
 
     public override void OnFrameworkInitializationCompleted()
