@@ -9,6 +9,7 @@ using Avalonia.Input;
 using Avalonia.LogicalTree;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
+using DrareVel.Controls;
 using DrareVel.Controls.ScheduleDataGrid;
 using DrareVel.Core.Abstractions.Services;
 using DrareVel.Shared;
@@ -177,6 +178,24 @@ public class ScheduleDataGridTests
             Core.Commands.UriNavigationCommands.UriNavigationCommand.Execute("drarevel://app/profile/timelayouts");
             Assert.Equal("时间表", ((TabItem)window.FindControl<TabControl>("TabControlPages")!.SelectedItem!).Header);
             window.Close();
+        });
+    }
+
+    [Fact]
+    public void TimeRuleEditorWritesTheWeekdayAndTheRotationWeek()
+    {
+        Headless.Run(() =>
+        {
+            var rule = new TimeRule { WeekDay = DayOfWeek.Monday };
+            var editor = new TimeRuleEditControl { TimeRule = rule };
+            var lists = editor.GetLogicalDescendants().OfType<ComboBox>().ToList();
+            Assert.False(((Control)lists[2].Parent!).IsVisible);
+
+            lists[0].SelectedIndex = 5;
+            lists[1].SelectedIndex = 1;
+            lists[2].SelectedIndex = 2;
+            Assert.Equal((DayOfWeek.Saturday, 2, 2), (rule.WeekDay, rule.WeekCountDiv, rule.WeekCountDivTotal));
+            Assert.True(((Control)lists[2].Parent!).IsVisible);
         });
     }
 

@@ -1,16 +1,13 @@
 using System;
-using System.Collections.Generic;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
-using Avalonia.Controls.Templates;
 using Avalonia.Data;
 using Avalonia.Layout;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Markup.Xaml.Templates;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
-using Avalonia.Media;
 using Avalonia.Styling;
 using DrareVel.Controls.ScheduleDataGrid;
 using DrareVel.Core.Converters;
@@ -127,7 +124,8 @@ namespace CompiledAvaloniaXaml
             {
                 var timeText = new TextBlock();
                 timeText.SetValue(Layoutable.VerticalAlignmentProperty, VerticalAlignment.Center, BindingPriority.Template);
-                timeText.SetValue(Layoutable.MarginProperty, new Thickness(8, 4), BindingPriority.Template);
+                timeText.SetValue(Layoutable.HorizontalAlignmentProperty, HorizontalAlignment.Center, BindingPriority.Template);
+                timeText.SetValue(TextBlock.FontSizeProperty, 12d, BindingPriority.Template);
                 var time = new MultiBinding { StringFormat = @"{0:hh\:mm}-{1:hh\:mm}" };
                 time.Bindings.Add(new Binding("TimePoint.StartTime"));
                 time.Bindings.Add(new Binding("TimePoint.EndTime"));
