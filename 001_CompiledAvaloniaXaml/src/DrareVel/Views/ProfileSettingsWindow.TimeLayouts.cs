@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Input;
 using CommunityToolkit.Mvvm.Input;
 using DrareVel.Shared.Models.Profile;
@@ -17,17 +16,4 @@ public partial class ProfileSettingsWindow
         if (_openWindow is { TimeLayoutPicker.SelectedItem: TimeLayout layout, TimeLineList.SelectedItem: TimeLayoutItem point })
             layout.Layouts.Remove(point);
     });
-
-    protected override void OnOpened(EventArgs e)
-    {
-        base.OnOpened(e);
-        _openWindow = this;
-    }
-
-    protected override void OnClosed(EventArgs e)
-    {
-        base.OnClosed(e);
-        if (_openWindow == this)
-            _openWindow = null;
-    }
 }

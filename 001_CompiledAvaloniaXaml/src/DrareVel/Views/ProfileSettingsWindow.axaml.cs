@@ -1,5 +1,7 @@
+using System;
 using Avalonia.Controls;
 using DrareVel.Core.Abstractions.Services;
+using DrareVel.Core.Commands;
 using DrareVel.Shared;
 
 namespace DrareVel.Views;
@@ -12,5 +14,20 @@ public partial class ProfileSettingsWindow : Window
     public ProfileSettingsWindow()
     {
         InitializeComponent();
+    }
+
+    protected override void OnOpened(EventArgs e)
+    {
+        base.OnOpened(e);
+        _openWindow = this;
+        UriNavigationCommands.NavigationRequested += UriNavigationCommands_OnNavigationRequested;
+    }
+
+    protected override void OnClosed(EventArgs e)
+    {
+        UriNavigationCommands.NavigationRequested -= UriNavigationCommands_OnNavigationRequested;
+        if (_openWindow == this)
+            _openWindow = null;
+        base.OnClosed(e);
     }
 }
