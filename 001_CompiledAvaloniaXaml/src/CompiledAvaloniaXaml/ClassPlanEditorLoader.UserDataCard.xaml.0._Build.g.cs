@@ -23,7 +23,7 @@ namespace CompiledAvaloniaXaml {
         private partial class AdornerAttachHostClosure {
             public static unsafe object BuildAdornerAttachHost(System.IServiceProvider serviceProvider) {
                 var context = CreateContext(serviceProvider);
-                IBinding Reflection(string path) => new ReflectionBindingExtension(path).ProvideValue(context);
+                BindingBase Reflection(string path) => new ReflectionBindingExtension(path).ProvideValue(context);
                 const string editModePath = "$self.(ci:MainWindowStylesAssist.MainWindowInEditMode)";
 
                 var host = new AdornerAttachHostControl();

@@ -35,12 +35,12 @@ namespace CompiledAvaloniaXaml
                 stackPanel.Orientation = Orientation.Horizontal;
                 stackPanel.Spacing = 4d;
 
-                var iconElement = new IconSourceElement();
+                var iconElement = new FAIconSourceElement();
                 stackPanel.Children.Add(iconElement);
                 // Both bindings expect a DataContext with
                 // ComponentSettings.AssociatedComponentInfo. Until that path resolves, the icon
                 // and name stay empty.
-                iconElement.Bind(IconSourceElement.IconSourceProperty, new Binding("ComponentSettings.AssociatedComponentInfo.IconSource"));
+                iconElement.Bind(FAIconSourceElement.IconSourceProperty, new Binding("ComponentSettings.AssociatedComponentInfo.IconSource"));
                 iconElement.VerticalAlignment = VerticalAlignment.Center;
                 iconElement.Height = 16d;
                 iconElement.Width = 16d;
@@ -98,7 +98,7 @@ namespace CompiledAvaloniaXaml
                 // Self() reads MainWindowInEditMode from the button itself, so the button shows
                 // only while that attached value is true on it.
                 var isVisibleBinding = new CompiledBindingExtension(
-                    new CompiledBindingPathBuilder(1)
+                    new CompiledBindingPathBuilder()
                         .Self()
                         .Property(MainWindowStylesAssist.MainWindowInEditModeProperty, PropertyInfoAccessorFactory.CreateAvaloniaPropertyAccessor)
                         .Build());
@@ -107,14 +107,14 @@ namespace CompiledAvaloniaXaml
                 // The command comes from the nearest EditableComponentsListBox ancestor, so the
                 // button has no command until it sits inside one.
                 var commandBinding = new CompiledBindingExtension(
-                    new CompiledBindingPathBuilder(1)
+                    new CompiledBindingPathBuilder()
                         .Ancestor(typeof(EditableComponentsListBox), 0)
                         .Property(XamlIlHelpers.elo(), PropertyInfoAccessorFactory.CreateInpcPropertyAccessor)
                         .Build());
                 addButton.Bind(Button.CommandProperty, commandBinding);
 
                 var icon = new FluentIcon("\uE00D");
-                icon.SetValue(FluentAvalonia.UI.Controls.FontIcon.FontSizeProperty, 20d, BindingPriority.Template);
+                icon.SetValue(FluentAvalonia.UI.Controls.FAFontIcon.FontSizeProperty, 20d, BindingPriority.Template);
                 addButton.SetValue(ContentControl.ContentProperty, icon.ProvideValue(), BindingPriority.Template);
 
                 return border;

@@ -2,6 +2,7 @@ using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Markup.Xaml;
 using CompiledAvaloniaXaml;
+using DrareVel.Components;
 using DrareVel.Core.Abstractions.Services;
 using DrareVel.Services;
 using DrareVel.Shared;
@@ -31,6 +32,9 @@ public partial class App : Application
 
     private static IServiceCollection ConfigureServices(IServiceCollection services)
     {
-        return services.AddSingleton<IProfileService, ProfileService>();
+        return services.AddSingleton<IProfileService, ProfileService>()
+            .AddSingleton<IComponentsService, ComponentsService>()
+            .AddSingleton(LessonsComponent.Info)
+            .AddSingleton(ContainerComponent.Info);
     }
 }

@@ -1,13 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CommunityToolkit.Mvvm.ComponentModel;
 using DrareVel.Core.Abstractions.Services;
+using DrareVel.Core.Models.Components;
 using DrareVel.Shared.Models.Profile;
 
 namespace DrareVel.ViewModels;
 
-/// <summary>The main window's school day: the class plan that applies on Date (today) and the subjects.</summary>
-public partial class MainViewModel(IProfileService profileService) : ObservableObject
+/// <summary>
+/// The main window: the class plan that applies on Date (today), the subjects, and the edit mode of
+/// its components.
+/// </summary>
+public partial class MainViewModel(IProfileService profileService, IComponentsService componentsService, IEnumerable<ComponentInfo> registeredComponents) : ObservableObject
 {
     public IProfileService ProfileService { get; } = profileService;
 
@@ -18,4 +23,7 @@ public partial class MainViewModel(IProfileService profileService) : ObservableO
     public ClassPlan? ClassPlan => ClassPlanRules.GetClassPlan(ProfileService.Profile, Date);
 
     public IDictionary<Guid, Subject> Subjects => ProfileService.Profile.Subjects;
+
+    public EditModeViewModel EditMode { get; } =
+        new(componentsService.CurrentComponents, registeredComponents.Where(c => c.IsComponentContainer).ToList());
 }
