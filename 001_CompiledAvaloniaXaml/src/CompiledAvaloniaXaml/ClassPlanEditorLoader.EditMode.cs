@@ -24,9 +24,9 @@ namespace CompiledAvaloniaXaml
         /// components panel, and item containers that show the tool bar over the selected
         /// component in edit mode.
         /// </summary>
-        public static unsafe ControlTheme BuildEditableComponentsListBoxTheme(IServiceProvider? serviceProvider)
+        public static unsafe ControlTheme BuildEditableComponentsListBoxTheme(IServiceProvider serviceProvider)
         {
-            var context = CreateContext(serviceProvider!);
+            var context = CreateContext(serviceProvider);
             var itemTheme = new ControlTheme(typeof(ListBoxItem))
             {
                 Setters =

@@ -6,6 +6,7 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
 using Avalonia.Input;
+using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.Styling;
 using CommunityToolkit.Mvvm.Input;
 using CompiledAvaloniaXaml;
@@ -25,7 +26,8 @@ public class EditableComponentsListBox : ListBox
     public static readonly StyledProperty<bool> IsDraggingProperty =
         AvaloniaProperty.Register<EditableComponentsListBox, bool>(nameof(IsDragging));
 
-    private static readonly ControlTheme DefaultTheme = ClassPlanEditorLoader.BuildEditableComponentsListBoxTheme(null);
+    private static readonly ControlTheme DefaultTheme = 
+        ClassPlanEditorLoader.BuildEditableComponentsListBoxTheme(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!));
 
     private Button? _addButton;
     private Point _dragPosition;
