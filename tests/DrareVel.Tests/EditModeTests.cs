@@ -3,7 +3,6 @@ using System.Linq;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
-using Avalonia.Headless;
 using Avalonia.Input;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
@@ -14,6 +13,7 @@ using DrareVel.Core.Controls.LessonsControls;
 using DrareVel.Core.Models.Components;
 using DrareVel.ViewModels;
 using DrareVel.Views;
+using FluentAvalonia.UI.Controls;
 using Xunit;
 
 namespace DrareVel.Tests;
@@ -94,7 +94,9 @@ public class EditModeTests
             var wrap = MoreOptions(ToolBar(list, lessons)!).Single(m => (string?)m.Header == "包裹到新容器");
             wrap.Open();
             Dispatcher.UIThread.RunJobs();
-            Click(wrap.GetRealizedContainers().Cast<MenuItem>().Single());
+            var choice = wrap.GetRealizedContainers().Cast<MenuItem>().Single();
+            Assert.Same(ContainerComponent.Info.IconSource, Assert.IsType<FAIconSourceElement>(choice.Icon).IconSource);
+            Click(choice);
 
             var container = Assert.Single(editMode.Components);
             Assert.Same(ContainerComponent.Info, container.AssociatedComponentInfo);
@@ -160,8 +162,10 @@ public class EditModeTests
             thumb.RaiseEvent(new VectorEventArgs { RoutedEvent = Thumb.DragStartedEvent });
             Assert.True(list.IsDragging);
             Assert.Null(ToolBar(list, lessons));
+            // The pointer moves over the other component (raised on the thumb, which holds the capture).
             var center = target.TranslatePoint(target.Bounds.Center - target.Bounds.Position, window)!.Value;
-            window.MouseMove(center, RawInputModifiers.None);
+            thumb.RaiseEvent(new PointerEventArgs(InputElement.PointerMovedEvent, thumb, new Pointer(Pointer.GetNextFreeId(), PointerType.Touch, true),
+                window, center, 0, new PointerPointProperties(), KeyModifiers.None));
             thumb.RaiseEvent(new VectorEventArgs { RoutedEvent = Thumb.DragCompletedEvent });
 
             Assert.False(list.IsDragging);

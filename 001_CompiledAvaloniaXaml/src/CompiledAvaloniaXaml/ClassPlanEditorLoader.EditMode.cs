@@ -5,12 +5,14 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
 using Avalonia.Data.Core;
+using Avalonia.Layout;
 using Avalonia.Markup.Xaml;
 using Avalonia.Markup.Xaml.Templates;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.Styling;
 using Avalonia.VisualTree;
 using DrareVel.Controls.EditMode;
+using DrareVel.Core.Assists;
 using DrareVel.Core.Controls;
 
 namespace CompiledAvaloniaXaml
@@ -36,6 +38,19 @@ namespace CompiledAvaloniaXaml
                         Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>(
                             (nint)(delegate*<IServiceProvider, object>)&AdornerAttachHostClosure.BuildAdornerAttachHost, context)
                     })
+                },
+                Children =
+                {
+                    // In edit mode a component that shows nothing (the lessons list on a day
+                    // without lessons, an empty container) keeps a size that can be selected.
+                    new Style(x => x.Nesting().PropertyEquals(MainWindowStylesAssist.MainWindowInEditModeProperty, true))
+                    {
+                        Setters =
+                        {
+                            new Setter(Layoutable.MinWidthProperty, 32d),
+                            new Setter(Layoutable.MinHeightProperty, 32d)
+                        }
+                    }
                 }
             };
             return new ControlTheme(typeof(EditableComponentsListBox))
