@@ -26,7 +26,7 @@ public class EditableComponentsListBox : ListBox
     public static readonly StyledProperty<bool> IsDraggingProperty =
         AvaloniaProperty.Register<EditableComponentsListBox, bool>(nameof(IsDragging));
 
-    private static readonly ControlTheme DefaultTheme = 
+    private static readonly ControlTheme DefaultTheme =
         ClassPlanEditorLoader.BuildEditableComponentsListBoxTheme(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!));
 
     private Button? _addButton;
