@@ -2,7 +2,10 @@ using Avalonia;
 using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Markup.Xaml;
 using CompiledAvaloniaXaml;
+using DrareVel.Controls.ActionSettingsControls;
 using DrareVel.Core.Abstractions.Services;
+using DrareVel.Core.Extensions.Registry;
+using DrareVel.Models.Actions;
 using DrareVel.Services;
 using DrareVel.Shared;
 using DrareVel.Views;
@@ -31,6 +34,10 @@ public partial class App : Application
 
     private static IServiceCollection ConfigureServices(IServiceCollection services)
     {
-        return services.AddSingleton<IProfileService, ProfileService>();
+        return services.AddSingleton<IProfileService, ProfileService>()
+            .AddSingleton<IActionService, ActionService>()
+            .AddAction<ThemeActionSettings, ThemeActionSettingsControl>()
+            .AddAction<SettingsActionSettings, SettingsActionSettingsControl>()
+            .AddAction<CurrentComponentConfigActionSettings, CurrentComponentConfigActionSettingsControl>();
     }
 }

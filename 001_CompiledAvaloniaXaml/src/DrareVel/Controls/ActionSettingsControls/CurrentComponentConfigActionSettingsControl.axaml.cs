@@ -1,10 +1,10 @@
 using DrareVel.Core.Abstractions;
 using DrareVel.Core.Abstractions.Controls;
 using DrareVel.Core.Abstractions.Services;
-using DrareVel.Core.Abstractions.Services.Environment;
 using DrareVel.Core.Attributes;
 using DrareVel.Core.Extensions.Registry;
 using DrareVel.Models.Actions;
+using DrareVel.Shared;
 
 namespace DrareVel.Controls.ActionSettingsControls;
 
@@ -21,5 +21,7 @@ public partial class CurrentComponentConfigActionSettingsControl : ActionSetting
         DataContext = this;
     }
 
+    // Avalonia's XAML compiler needs a public parameterless constructor on an x:CompileBindings="False" root.
+    public CurrentComponentConfigActionSettingsControl() : this(IAppHost.GetService<IComponentsService>()) { }
 
 }

@@ -60,8 +60,8 @@ public partial class ActionControl : UserControl
         // to the current format.
         ActionSetProperty.Changed.AddClassHandler<ActionControl>((sender, e) =>
         {
-            var newValue = (e.NewValue as ActionSet)!;
-            sender.ActionService.MigrateActionSet(newValue);
+            var newValue = e.NewValue as ActionSet;
+            if (newValue != null) sender.ActionService.MigrateActionSet(newValue);
         });
     }
 }
