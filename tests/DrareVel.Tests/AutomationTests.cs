@@ -106,15 +106,18 @@ public class AutomationTests
     }
 
     [Fact]
-    public void PressingInASettingsBoxDoesNotDragTheItem()
+    public void PressesOnSettingsInputsStayWithThem()
     {
         Run(() =>
         {
             var (window, control) = Show(Set(Theme, Setting));
             var box = SettingsControls(control)[1].GetVisualDescendants().OfType<TextBox>().First();
             Drag(window, box, new Vector(0, -200));
+            var themes = SettingsControls(control)[0].GetVisualDescendants().OfType<ComboBox>().Single();
+            Click(window, themes);
 
             Assert.Equal(new[] { Theme, Setting }, control.ActionSet!.ActionItems.Select(i => i.Id));
+            Assert.True(themes.IsDropDownOpen);
             window.Close();
         });
     }

@@ -81,7 +81,6 @@ public class AdvancedItemDragBehavior : Behavior<Control>
             return;
         _start = e.GetPosition(_itemsControl);
         _pressed = true;
-        e.Pointer.Capture(container);
     }
 
     private void OnPointerMoved(object? sender, PointerEventArgs e)
@@ -93,7 +92,9 @@ public class AdvancedItemDragBehavior : Behavior<Control>
         {
             if (Math.Abs(delta.X) <= HorizontalDragThreshold && Math.Abs(delta.Y) <= VerticalDragThreshold)
                 return;
+            // From here the container takes the pointer, so the control pressed gets no click.
             _dragging = true;
+            e.Pointer.Capture(AssociatedObject);
             AssociatedObject!.ZIndex = 1;
         }
         AssociatedObject!.RenderTransform = Orientation == Orientation.Vertical
@@ -103,15 +104,15 @@ public class AdvancedItemDragBehavior : Behavior<Control>
 
     private void OnPointerReleased(object? sender, PointerReleasedEventArgs e)
     {
-        if (!_pressed)
+        if (!_dragging)
+        {
+            _pressed = false;
             return;
-        var dragged = _dragging;
+        }
         var delta = e.GetPosition(_itemsControl) - _start;
-        var itemsControl = _itemsControl!;
         e.Pointer.Capture(null);
         Reset();
-        if (dragged)
-            MoveItem(itemsControl, Orientation == Orientation.Vertical ? delta.Y : delta.X);
+        MoveItem(_itemsControl!, Orientation == Orientation.Vertical ? delta.Y : delta.X);
     }
 
     private void OnPointerCaptureLost(object? sender, PointerCaptureLostEventArgs e) => Reset();
