@@ -5,6 +5,7 @@ using DrareVel.Shared.Models.Automation;
 
 namespace DrareVel.Services;
 
+/// <summary>Brings loaded action sets to the settings types of the registered actions.</summary>
 public class ActionService : IActionService
 {
     public void MigrateActionSet(ActionSet actionSet)
