@@ -3,7 +3,10 @@ using Avalonia.Controls.ApplicationLifetimes;
 using Avalonia.Markup.Xaml;
 using CompiledAvaloniaXaml;
 using DrareVel.Components;
+using DrareVel.Controls.ActionSettingsControls;
 using DrareVel.Core.Abstractions.Services;
+using DrareVel.Core.Extensions.Registry;
+using DrareVel.Models.Actions;
 using DrareVel.Services;
 using DrareVel.Shared;
 using DrareVel.Views;
@@ -36,6 +39,10 @@ public partial class App : Application
         return services.AddSingleton<IProfileService, ProfileService>()
             .AddSingleton<IComponentsService, ComponentsService>()
             .AddSingleton(LessonsComponent.Info)
-            .AddSingleton(ContainerComponent.Info);
+            .AddSingleton(ContainerComponent.Info)
+            .AddSingleton<IActionService, ActionService>()
+            .AddAction<ThemeActionSettings, ThemeActionSettingsControl>()
+            .AddAction<SettingsActionSettings, SettingsActionSettingsControl>()
+            .AddAction<CurrentComponentConfigActionSettings, CurrentComponentConfigActionSettingsControl>();
     }
 }
