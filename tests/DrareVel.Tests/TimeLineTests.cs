@@ -10,6 +10,7 @@ using Avalonia.Threading;
 using Avalonia.VisualTree;
 using DrareVel.Controls.TimeLine;
 using DrareVel.Core.Abstractions.Services;
+using DrareVel.Core.Controls.Automation;
 using DrareVel.Shared;
 using DrareVel.Shared.Models.Profile;
 using DrareVel.Views;
@@ -31,6 +32,7 @@ public class TimeLineTests
             var list = window.GetVisualDescendants().OfType<TimeLineListControl>().Single();
             var layout = IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts;
             var point = layout[2];
+            var count = layout.Count;
             try
             {
                 list.SelectedIndex = 2;
@@ -38,7 +40,7 @@ public class TimeLineTests
                 var button = DeleteButton(list);
                 button.Command!.Execute(button.CommandParameter);
 
-                Assert.Equal(10, layout.Count);
+                Assert.Equal(count - 1, layout.Count);
                 Assert.DoesNotContain(point, layout);
             }
             finally
@@ -52,6 +54,30 @@ public class TimeLineTests
     }
 
     [Fact]
+    public void ASelectedActionsPointShowsTheActionControlOfItsActionSet()
+    {
+        Headless.Run(() =>
+        {
+            var window = new ProfileSettingsWindow();
+            window.Show();
+            window.FindControl<TabControl>("TabControlPages")!.SelectedIndex = 1;
+            Dispatcher.UIThread.RunJobs();
+            var list = window.GetVisualDescendants().OfType<TimeLineListControl>().Single();
+            var layout = IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts;
+
+            list.SelectedItem = layout.First(p => p.TimeType == 3);
+            Dispatcher.UIThread.RunJobs();
+            var actions = Assert.Single(window.GetVisualDescendants().OfType<ActionControl>());
+            Assert.Same(((TimeLayoutItem)list.SelectedItem!).ActionSet, actions.ActionSet);
+
+            list.SelectedItem = layout.First(p => p.TimeType == 0);
+            Dispatcher.UIThread.RunJobs();
+            Assert.Empty(window.GetVisualDescendants().OfType<ActionControl>());
+            window.Close();
+        });
+    }
+
+    [Fact]
     public void DeleteRemovesNothingWithoutASelection()
     {
         Headless.Run(() =>
@@ -61,8 +87,10 @@ public class TimeLineTests
             window.FindControl<TabControl>("TabControlPages")!.SelectedIndex = 1;
             Dispatcher.UIThread.RunJobs();
 
+            var layout = IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts;
+            var count = layout.Count;
             ProfileSettingsWindow.RemoveSelectedTimeLayoutItemCommand.Execute(null);
-            Assert.Equal(11, IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts.Count);
+            Assert.Equal(count, layout.Count);
             window.Close();
         });
     }

@@ -16,6 +16,7 @@ using Avalonia.Media;
 using Avalonia.Styling;
 using Avalonia.Xaml.Interactivity;
 using DrareVel.Controls.TimeLine;
+using DrareVel.Core.Controls.Automation;
 using DrareVel.Shared.Models.Profile;
 
 namespace CompiledAvaloniaXaml
@@ -108,6 +109,8 @@ namespace CompiledAvaloniaXaml
             return root;
         }
 
+        private static readonly IValueConverter IsActionsPoint = new FuncValueConverter<int, bool>(t => t == 3);
+
         private static readonly IValueConverter TimeTypeNames =
             new FuncValueConverter<int, string>(t => t switch { 0 => "上课", 1 => "课间", 2 => "分割线", _ => "行动" });
 
@@ -135,11 +138,28 @@ namespace CompiledAvaloniaXaml
             root.Children.Add(Handle("PART_StartHandle", VerticalAlignment.Top, nameScope));
             root.Children.Add(Handle("PART_EndHandle", VerticalAlignment.Bottom, nameScope));
 
-            // Room for the editors of a point's own settings (an actions point's actions), beside
-            // the end time; nothing fills it yet.
-            var extra = new StackPanel { Name = "PART_ExtraContent", VerticalAlignment = VerticalAlignment.Bottom, HorizontalAlignment = HorizontalAlignment.Left, Margin = new Thickness(72, 0, 0, 14) };
+            // Room for the editors of a point's own settings, right of the time line from the
+            // point's top down: an actions point's actions, in a popup so that they can reach past
+            // the adorner.
+            var extra = new StackPanel { Name = "PART_ExtraContent" };
+            Canvas.SetLeft(extra, 520);
+            Canvas.SetTop(extra, 40);
             nameScope.Register(extra.Name, extra);
-            root.Children.Add(extra);
+            var actions = new ActionControl { Width = 300 };
+            actions.Bind(ActionControl.ActionSetProperty, new Binding($"{nameof(TimeLineListItemExpandingAdornerControl.TimePoint)}.{nameof(TimeLayoutItem.ActionSet)}")
+            {
+                RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent)
+            });
+            var card = new Border { Child = actions, Padding = new Thickness(8), CornerRadius = new CornerRadius(4) };
+            card.Bind(Border.BackgroundProperty, new DynamicResourceExtension("SolidBackgroundFillColorBaseBrush"));
+            var popup = new Popup { Child = card, Placement = PlacementMode.BottomEdgeAlignedLeft };
+            popup.Bind(Popup.IsOpenProperty, new Binding($"{nameof(TimeLineListItemExpandingAdornerControl.TimePoint)}.{nameof(TimeLayoutItem.TimeType)}")
+            {
+                RelativeSource = new RelativeSource(RelativeSourceMode.TemplatedParent),
+                Converter = IsActionsPoint
+            });
+            extra.Children.Add(popup);
+            root.Children.Add(new Canvas { Children = { extra } });
             return root;
         }
 

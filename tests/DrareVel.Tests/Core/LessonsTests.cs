@@ -27,7 +27,7 @@ public class LessonsTests
             window.Show();
             Dispatcher.UIThread.RunJobs();
 
-            // The shipped profile's Monday: 6 lessons, 4 breaks (no subject) and a separator.
+            // The shipped profile's Monday: 6 lessons, 4 breaks (no subject), a separator and an actions point.
             var list = window.GetVisualDescendants().OfType<LessonsListBox>().Single();
             var shown = string.Join(",", Items(list).Select(c => c switch
             {
@@ -35,7 +35,7 @@ public class LessonsTests
                 LessonControlMinimized m => m.GetVisualDescendants().OfType<TextBlock>().Single().Text,
                 _ => "?"
             }));
-            Assert.Equal("语,,数,,英,,物,|,化,,生", shown);
+            Assert.Equal("语,,数,,英,,物,|,化,,生,", shown);
             window.Close();
         });
     }
