@@ -1,5 +1,8 @@
 using System;
 using Avalonia;
+using Avalonia.Controls;
+using Avalonia.Media;
+using Avalonia.Styling;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using DrareVel.Core.Controls.LessonsControls;
 
@@ -19,6 +22,19 @@ namespace CompiledAvaloniaXaml
             app.Resources.MergedDictionaries.Add(CreateTwoIconsMaskTemplate(Root()));
             app.Resources.MergedDictionaries.Add(CreateSimpleTextOverlayTemplate(Root()));
             app.Resources.Add(typeof(LessonsListBox), BuildLessonsListBoxTheme(Root()));
+
+            // Brushes that the Core styles name beside the theme's own: the informative secondary
+            // text level of the layers, and the accent of AnimatedIconButton's foreground-accent.
+            foreach (var variant in new[] { ThemeVariant.Light, ThemeVariant.Dark })
+            {
+                app.TryGetResource("TextFillColorPrimaryBrush", variant, out var text);
+                app.TryGetResource("AccentTextFillColorPrimaryBrush", variant, out var accent);
+                app.Resources.ThemeDictionaries[variant] = new ResourceDictionary
+                {
+                    ["TextFillColorInformativeSecondaryBrush"] = new SolidColorBrush(((ISolidColorBrush)text!).Color, 0.8),
+                    ["CustomizedAccentBarBackground1Brush"] = accent
+                };
+            }
 
             app.Styles.Add(CreateDefaultStyles(Root()));
             app.Styles.Add(CreateFieldStyles(Root()));

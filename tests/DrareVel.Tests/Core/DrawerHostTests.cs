@@ -46,6 +46,8 @@ public class DrawerHostTests
 
             window.MouseDown(new Point(400, 200), MouseButton.Left);
             Assert.False(host.IsDrawerOpen);
+            // The headless mouse is shared by all tests: release the button it holds down.
+            window.MouseUp(new Point(400, 200), MouseButton.Left);
             window.Close();
         });
     }

@@ -15,6 +15,21 @@ namespace DrareVel.Tests;
 public class FieldEmptiableTests
 {
     [Fact]
+    public void TheSecondaryLayerTakesItsTextBrushFromTheApp()
+    {
+        Headless.Run(() =>
+        {
+            var text = new TextBlock { Text = "次要", Classes = { "l-secondary" } };
+            var window = new Window { Content = text };
+            window.Show();
+
+            Assert.True(Application.Current!.TryGetResource("TextFillColorInformativeSecondaryBrush", window.ActualThemeVariant, out var brush));
+            Assert.Same(brush, text.Foreground);
+            window.Close();
+        });
+    }
+
+    [Fact]
     public void FieldShowsItsLabelFromTheThemeTemplate()
     {
         Headless.Run(() =>
