@@ -26,7 +26,7 @@ namespace CompiledAvaloniaXaml
         /// <summary>Puts the week schedule's control themes into the application's resources.</summary>
         public static void AddScheduleDataGridThemes(Application app)
         {
-            IServiceProvider Root() => new XamlIlContext.Context<Application>(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!), null, null) { RootObject = app };
+            IServiceProvider Root() => WithRootObject(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!), app);
 
             app.Resources.Add(typeof(ScheduleDataGrid), BuildScheduleDataGridTheme(Root()));
             app.Resources.Add(typeof(ScheduleDataGridColHeaderControl), BuildScheduleDataGridColHeaderTheme(Root()));

@@ -4,6 +4,7 @@ using System.Linq;
 using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Presenters;
+using Avalonia.Controls.Primitives;
 using Avalonia.Controls.Shapes;
 using Avalonia.Data;
 using Avalonia.Data.Core;
@@ -110,6 +111,28 @@ namespace CompiledAvaloniaXaml
                     return _parent?.GetService(serviceType);
                 }
             }
+        }
+
+        /// <summary>
+        /// The document context that compiled XAML builds at the start of a Populate method: its
+        /// deferred entries and templates need a provider that serves the root object.
+        /// </summary>
+        protected static IServiceProvider WithRootObject<T>(IServiceProvider param, T root) =>
+            new XamlIlContext.Context<T>(param, null, null) { RootObject = root };
+
+        /// <summary>
+        /// A template's presenter of the templated ContentControl's content, with its content
+        /// template, padding and content alignment.
+        /// </summary>
+        protected static ContentPresenter CreateContentPresenter(string name)
+        {
+            var presenter = new ContentPresenter { Name = name };
+            presenter.Bind(ContentPresenter.ContentProperty, new TemplateBinding(ContentControl.ContentProperty));
+            presenter.Bind(ContentPresenter.ContentTemplateProperty, new TemplateBinding(ContentControl.ContentTemplateProperty));
+            presenter.Bind(ContentPresenter.PaddingProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
+            presenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
+            presenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
+            return presenter;
         }
 
         /// <summary>Namespace prefixes of one compiled XAML document.</summary>

@@ -16,7 +16,7 @@ namespace CompiledAvaloniaXaml
         /// </summary>
         public static void ApplyTo(Application app)
         {
-            IServiceProvider Root() => new XamlIlContext.Context<Application>(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!), null, null) { RootObject = app };
+            IServiceProvider Root() => WithRootObject(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!), app);
 
             app.Resources.MergedDictionaries.Add(CreateThemeBase(Root()));
             app.Resources.MergedDictionaries.Add(CreateTwoIconsMaskTemplate(Root()));

@@ -37,14 +37,9 @@ namespace CompiledAvaloniaXaml
                 // A closed drawer lies just outside the host's edge; clipping keeps it out of sight.
                 root.SetValue(Visual.ClipToBoundsProperty, true, BindingPriority.Template);
 
-                var contentPresenter = new ContentPresenter { Name = "PART_ContentPresenter" };
+                var contentPresenter = CreateContentPresenter("PART_ContentPresenter");
                 nameScope.Register("PART_ContentPresenter", contentPresenter);
                 root.Children.Add(contentPresenter);
-                contentPresenter.Bind(ContentPresenter.ContentProperty, new TemplateBinding(ContentControl.ContentProperty));
-                contentPresenter.Bind(ContentPresenter.ContentTemplateProperty, new TemplateBinding(ContentControl.ContentTemplateProperty));
-                contentPresenter.Bind(ContentPresenter.PaddingProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
-                contentPresenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
-                contentPresenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
 
                 // The layer takes pointer input only while the drawer is open; pressing it closes
                 // the drawer.

@@ -43,14 +43,9 @@ namespace CompiledAvaloniaXaml
                 highlight.Bind(Border.BorderBrushProperty, new DynamicResourceExtension("AccentFillColorDefaultBrush"));
                 highlight.Bind(Visual.IsVisibleProperty, new TemplateBinding(HighlightBox.IsHighlightProperty));
 
-                var contentPresenter = new ContentPresenter { Name = "PART_ContentPresenter" };
+                var contentPresenter = CreateContentPresenter("PART_ContentPresenter");
                 nameScope.Register("PART_ContentPresenter", contentPresenter);
                 root.Children.Add(contentPresenter);
-                contentPresenter.Bind(ContentPresenter.ContentProperty, new TemplateBinding(ContentControl.ContentProperty));
-                contentPresenter.Bind(ContentPresenter.ContentTemplateProperty, new TemplateBinding(ContentControl.ContentTemplateProperty));
-                contentPresenter.Bind(ContentPresenter.PaddingProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
-                contentPresenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
-                contentPresenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
 
                 return root;
             }

@@ -32,14 +32,9 @@ namespace CompiledAvaloniaXaml
                 var nameScope = serviceProvider.GetService(typeof(INameScope)) as INameScope;
                 var root = new Panel();
 
-                var contentPresenter = new ContentPresenter { Name = "ContentPresenter" };
+                var contentPresenter = CreateContentPresenter("ContentPresenter");
                 nameScope?.Register("ContentPresenter", contentPresenter);
                 root.Children.Add(contentPresenter);
-                contentPresenter.Bind(ContentPresenter.ContentProperty, new TemplateBinding(ContentControl.ContentProperty));
-                contentPresenter.Bind(ContentPresenter.ContentTemplateProperty, new TemplateBinding(ContentControl.ContentTemplateProperty));
-                contentPresenter.Bind(ContentPresenter.PaddingProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
-                contentPresenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
-                contentPresenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
 
                 var mainBorder = new Border { Name = "PART_MainBorder" };
                 nameScope?.Register("PART_MainBorder", mainBorder);

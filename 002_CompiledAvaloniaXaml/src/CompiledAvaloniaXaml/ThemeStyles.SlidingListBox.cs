@@ -32,13 +32,8 @@ namespace CompiledAvaloniaXaml
 
                 // Only named, not registered: serviceProvider is the one the styles were made
                 // with, shared by every item.
-                var contentPresenter = new ContentPresenter { Name = "ContentPresenter" };
+                var contentPresenter = CreateContentPresenter("ContentPresenter");
                 root.Child = contentPresenter;
-                contentPresenter.Bind(ContentPresenter.ContentProperty, new TemplateBinding(ContentControl.ContentProperty));
-                contentPresenter.Bind(ContentPresenter.ContentTemplateProperty, new TemplateBinding(ContentControl.ContentTemplateProperty));
-                contentPresenter.Bind(ContentPresenter.PaddingProperty, new TemplateBinding(TemplatedControl.PaddingProperty));
-                contentPresenter.Bind(ContentPresenter.HorizontalContentAlignmentProperty, new TemplateBinding(ContentControl.HorizontalContentAlignmentProperty));
-                contentPresenter.Bind(ContentPresenter.VerticalContentAlignmentProperty, new TemplateBinding(ContentControl.VerticalContentAlignmentProperty));
                 return root;
             }
         }

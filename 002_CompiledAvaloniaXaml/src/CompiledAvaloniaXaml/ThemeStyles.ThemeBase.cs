@@ -10,13 +10,6 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ThemeStyles
     {
-        /// <summary>
-        /// The document context that compiled XAML builds at the start of a Populate method: its
-        /// deferred entries and templates need a provider that serves the root object.
-        /// </summary>
-        private static IServiceProvider WithRootObject<T>(IServiceProvider param, T root) =>
-            new XamlIlContext.Context<T>(param, null, null) { RootObject = root };
-
         // The image-mask, special-image and hyperlink-permission notification templates have no
         // entries yet: nothing looks up a key from them.
         public static ResourceDictionary CreateImageMaskTemplateInclude(IServiceProvider param) => new();
