@@ -30,5 +30,6 @@ public static class ClassPlanRules
 
     private static int RotationWeek(int weekIndex, int total) => ((weekIndex - 1) % total + total) % total + 1;
 
-    private static DateTime WeekStart(DateTime date) => date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
+    /// <summary>The Monday of the week that date falls in.</summary>
+    public static DateTime WeekStart(DateTime date) => date.Date.AddDays(-(((int)date.DayOfWeek + 6) % 7));
 }
