@@ -25,12 +25,7 @@ public class TimeLineTests
     {
         Headless.Run(() =>
         {
-            var window = new ProfileSettingsWindow();
-            window.Show();
-            window.FindControl<TabControl>("TabControlPages")!.SelectedIndex = 1;
-            Dispatcher.UIThread.RunJobs();
-            var list = window.GetVisualDescendants().OfType<TimeLineListControl>().Single();
-            var layout = IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts;
+            var (window, list, layout) = OpenTimeLayoutsPage();
             var point = layout[2];
             var count = layout.Count;
             try
@@ -58,12 +53,7 @@ public class TimeLineTests
     {
         Headless.Run(() =>
         {
-            var window = new ProfileSettingsWindow();
-            window.Show();
-            window.FindControl<TabControl>("TabControlPages")!.SelectedIndex = 1;
-            Dispatcher.UIThread.RunJobs();
-            var list = window.GetVisualDescendants().OfType<TimeLineListControl>().Single();
-            var layout = IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts;
+            var (window, list, layout) = OpenTimeLayoutsPage();
 
             list.SelectedItem = layout.First(p => p.TimeType == 3);
             Dispatcher.UIThread.RunJobs();
@@ -82,12 +72,7 @@ public class TimeLineTests
     {
         Headless.Run(() =>
         {
-            var window = new ProfileSettingsWindow();
-            window.Show();
-            window.FindControl<TabControl>("TabControlPages")!.SelectedIndex = 1;
-            Dispatcher.UIThread.RunJobs();
-
-            var layout = IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts;
+            var (window, _, layout) = OpenTimeLayoutsPage();
             var count = layout.Count;
             ProfileSettingsWindow.RemoveSelectedTimeLayoutItemCommand.Execute(null);
             Assert.Equal(count, layout.Count);
@@ -190,6 +175,17 @@ public class TimeLineTests
             Assert.Equal(TimeSpan.FromHours(neighbourStart), points[1].StartTime);
             window.Close();
         });
+    }
+
+    // The profile window on its 时间表 page, with the shipped profile's first time layout.
+    private static (Window, TimeLineListControl, ObservableCollection<TimeLayoutItem>) OpenTimeLayoutsPage()
+    {
+        var window = new ProfileSettingsWindow();
+        window.Show();
+        window.FindControl<TabControl>("TabControlPages")!.SelectedIndex = 1;
+        Dispatcher.UIThread.RunJobs();
+        var list = window.GetVisualDescendants().OfType<TimeLineListControl>().Single();
+        return (window, list, IAppHost.GetService<IProfileService>().Profile.TimeLayouts.Values.First().Layouts);
     }
 
     private static TimeLayoutItem Point(double start, double end) =>
