@@ -44,17 +44,21 @@ namespace CompiledAvaloniaXaml
             private static unsafe DataTemplate LessonControlTemplate(delegate*<IServiceProvider, object> builder, IServiceProvider serviceProvider) =>
                 new() { Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>((IntPtr)builder, serviceProvider) };
 
-            // The lesson's ClassInfo: the class plan's entry for the time point in the DataContext.
+            // The lesson's ClassInfo: the class plan's entry for the time point in the DataContext,
+            // read again when the plan's time layout gains or loses points.
             private static void BindClassInfo(LessonControlBase control, IServiceProvider serviceProvider)
             {
-                var binding = new MultiBinding { Converter = (ClassInfoMultiConverter)Resource(serviceProvider, "ClassInfoMultiConverter") };
-                binding.Bindings.Add(new Binding
+                static Binding ClassPlan(string path) => new()
                 {
-                    Path = "(LessonControlBase.ClassPlan)",
+                    Path = "(LessonControlBase.ClassPlan)" + path,
                     RelativeSource = new RelativeSource(RelativeSourceMode.Self),
                     TypeResolver = (_, _) => typeof(LessonControlBase)
-                });
+                };
+
+                var binding = new MultiBinding { Converter = (ClassInfoMultiConverter)Resource(serviceProvider, "ClassInfoMultiConverter") };
+                binding.Bindings.Add(ClassPlan(""));
                 binding.Bindings.Add(new Binding("."));
+                binding.Bindings.Add(ClassPlan(".TimeLayout.Layouts.Count"));
                 control.Bind(LessonControlBase.ClassInfoProperty, binding);
             }
 

@@ -4,8 +4,10 @@ using System.Linq;
 using Avalonia.Controls;
 using Avalonia.Threading;
 using Avalonia.VisualTree;
+using DrareVel.Core.Abstractions.Services;
 using DrareVel.Core.Controls;
 using DrareVel.Core.Controls.LessonsControls;
+using DrareVel.Shared;
 using DrareVel.Shared.Models.Profile;
 using DrareVel.ViewModels;
 using DrareVel.Views;
@@ -22,21 +24,61 @@ public class LessonsTests
     {
         Headless.Run(() =>
         {
-            var window = new MainWindow();
-            ((MainViewModel)window.DataContext!).Date = Monday.AddDays(7);
-            window.Show();
-            Dispatcher.UIThread.RunJobs();
+            var (window, list) = ShowMainWindow(Monday.AddDays(7));
 
             // The shipped profile's Monday: 6 lessons, 4 breaks (no subject), a separator and an actions point.
-            var list = window.GetVisualDescendants().OfType<LessonsListBox>().Single();
-            var shown = string.Join(",", Items(list).Select(c => c switch
-            {
-                LessonControlSeparator => "|",
-                LessonControlMinimized m => m.GetVisualDescendants().OfType<TextBlock>().Single().Text,
-                _ => "?"
-            }));
-            Assert.Equal("语,,数,,英,,物,|,化,,生,", shown);
+            Assert.Equal("语,,数,,英,,物,|,化,,生,", Shown(list));
             window.Close();
+        });
+    }
+
+    [Fact]
+    public void MainWindowFollowsPlansAddedToTheProfileAndTheirEnabledState()
+    {
+        Headless.Run(() =>
+        {
+            var (window, list) = ShowMainWindow(Monday.AddDays(6));
+            var profile = IAppHost.GetService<IProfileService>().Profile;
+            var id = Guid.NewGuid();
+            try
+            {
+                Assert.Null(list.ClassPlan);
+                var plan = profile.ClassPlans.Values.First();
+                profile.ClassPlans.Add(id, new ClassPlan { TimeLayout = plan.TimeLayout, Classes = plan.Classes, TimeRule = { WeekDay = DayOfWeek.Sunday } });
+                Dispatcher.UIThread.RunJobs();
+                Assert.Same(profile.ClassPlans[id], list.ClassPlan);
+
+                profile.ClassPlans[id].IsEnabled = false;
+                Dispatcher.UIThread.RunJobs();
+                Assert.Null(list.ClassPlan);
+            }
+            finally
+            {
+                profile.ClassPlans.Remove(id);
+                window.Close();
+            }
+        });
+    }
+
+    [Fact]
+    public void RemovingALessonPointShiftsTheFollowingLessonsToTheNextClasses()
+    {
+        Headless.Run(() =>
+        {
+            var (window, list) = ShowMainWindow(Monday.AddDays(7));
+            var layout = list.ClassPlan!.TimeLayout!.Layouts;
+            var point = layout[2];
+            try
+            {
+                layout.RemoveAt(2);
+                Dispatcher.UIThread.RunJobs();
+                Assert.Equal("语,,,数,,英,|,物,,化,", Shown(list));
+            }
+            finally
+            {
+                layout.Insert(2, point);
+                window.Close();
+            }
         });
     }
 
@@ -139,6 +181,23 @@ public class LessonsTests
         Dispatcher.UIThread.RunJobs();
         return (window, list);
     }
+
+    private static (Window, LessonsListBox) ShowMainWindow(DateTime date)
+    {
+        var window = new MainWindow();
+        ((MainViewModel)window.DataContext!).Date = date;
+        window.Show();
+        Dispatcher.UIThread.RunJobs();
+        return (window, window.GetVisualDescendants().OfType<LessonsListBox>().Single());
+    }
+
+    // The initials shown for each time point of the strip, | for a separator.
+    private static string Shown(LessonsListBox list) => string.Join(",", Items(list).Select(c => c switch
+    {
+        LessonControlSeparator => "|",
+        LessonControlMinimized m => m.GetVisualDescendants().OfType<TextBlock>().Single().Text,
+        _ => "?"
+    }));
 
     // The lesson control of each time point of the strip.
     private static IEnumerable<LessonControlBase> Items(LessonsListBox list) =>

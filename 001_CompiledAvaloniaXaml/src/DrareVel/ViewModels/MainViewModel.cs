@@ -10,11 +10,19 @@ namespace DrareVel.ViewModels;
 
 /// <summary>
 /// The main window: the class plan that applies on Date (today), the subjects, and the edit mode of
-/// its components.
+/// its components. ClassPlan is read again whenever the profile's class plans change.
 /// </summary>
-public partial class MainViewModel(IProfileService profileService, IComponentsService componentsService, IEnumerable<ComponentInfo> registeredComponents) : ObservableObject
+public partial class MainViewModel : ObservableObject
 {
-    public IProfileService ProfileService { get; } = profileService;
+    public MainViewModel(IProfileService profileService, IComponentsService componentsService, IEnumerable<ComponentInfo> registeredComponents)
+    {
+        ProfileService = profileService;
+        EditMode = new(componentsService.CurrentComponents, registeredComponents.Where(c => c.IsComponentContainer).ToList());
+        ProfileService.Profile.ClassPlans.CollectionChanged += OnClassPlansChanged;
+        WatchClassPlans();
+    }
+
+    public IProfileService ProfileService { get; }
 
     [ObservableProperty]
     [NotifyPropertyChangedFor(nameof(ClassPlan))]
@@ -24,6 +32,23 @@ public partial class MainViewModel(IProfileService profileService, IComponentsSe
 
     public IDictionary<Guid, Subject> Subjects => ProfileService.Profile.Subjects;
 
-    public EditModeViewModel EditMode { get; } =
-        new(componentsService.CurrentComponents, registeredComponents.Where(c => c.IsComponentContainer).ToList());
+    public EditModeViewModel EditMode { get; }
+
+    /// <summary>Follows each plan's TimeRule and IsEnabled (and the time rule's own fields).</summary>
+    private void WatchClassPlans()
+    {
+        foreach (var plan in ProfileService.Profile.ClassPlans.Values)
+        {
+            plan.PropertyChanged -= OnClassPlansChanged;
+            plan.PropertyChanged += OnClassPlansChanged;
+            plan.TimeRule.PropertyChanged -= OnClassPlansChanged;
+            plan.TimeRule.PropertyChanged += OnClassPlansChanged;
+        }
+    }
+
+    private void OnClassPlansChanged(object? sender, EventArgs e)
+    {
+        WatchClassPlans();
+        OnPropertyChanged(nameof(ClassPlan));
+    }
 }
