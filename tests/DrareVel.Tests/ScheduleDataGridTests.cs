@@ -98,6 +98,49 @@ public class ScheduleDataGridTests
     }
 
     [Fact]
+    public void ThePlansInformationRenamesItAndSetsItsRotationAndWeekday()
+    {
+        Headless.Run(() =>
+        {
+            var (profile, plan) = Profile();
+            var (window, _) = Show(profile);
+            var form = OpenClassPlanInformation(Headers(window)[0]);
+            form.GetLogicalDescendants().OfType<TextBox>().Single().Text = "周一单周";
+            var lists = form.GetLogicalDescendants().OfType<ComboBox>().ToList();
+            lists[1].SelectedIndex = 1;
+            lists[2].SelectedIndex = 1;
+            Dispatcher.UIThread.RunJobs();
+
+            Assert.Equal(("周一单周", 1, 2), (plan.Name, plan.TimeRule.WeekCountDiv, plan.TimeRule.WeekCountDivTotal));
+            var shown = Headers(window)[0].GetVisualDescendants().OfType<TextBlock>().Where(t => t.IsEffectivelyVisible).Select(t => t.Inlines?.Text ?? t.Text);
+            Assert.Contains("周一单周", shown);
+            Assert.Contains("1/2周", shown);
+
+            lists[0].SelectedIndex = 2;
+            Dispatcher.UIThread.RunJobs();
+            Assert.Equal(new ClassPlan?[] { null, null, plan }, Headers(window).Take(3).Select(h => h.ClassPlan));
+            window.Close();
+        });
+    }
+
+    [Fact]
+    public void ClearingThePlansEnabledBoxTakesItOutOfItsDay()
+    {
+        Headless.Run(() =>
+        {
+            var (profile, _) = Profile();
+            var (window, grid) = Show(profile);
+            var form = OpenClassPlanInformation(Headers(window)[0]);
+            form.GetLogicalDescendants().OfType<CheckBox>().Single().IsChecked = false;
+            Dispatcher.UIThread.RunJobs();
+
+            Assert.Null(ClassPlanRules.GetClassPlan(profile, Monday));
+            Assert.Null(grid.ClassPlansCache[0]);
+            window.Close();
+        });
+    }
+
+    [Fact]
     public void AnEmptyNameTakesTheSuggestedName()
     {
         var (profile, _) = Profile();
@@ -210,6 +253,15 @@ public class ScheduleDataGridTests
         grid.SelectedDate = Monday;
         Dispatcher.UIThread.RunJobs();
         return (window, grid);
+    }
+
+    // Clicks the header's 课表信息… button; returns the form of its flyout.
+    private static Control OpenClassPlanInformation(ScheduleDataGridColHeaderControl header)
+    {
+        var button = Part<Button>(header, "PART_ButtonOpenClassPlanSettings");
+        Click(button);
+        Assert.True(button.Flyout!.IsOpen);
+        return (Control)((Flyout)button.Flyout).Content!;
     }
 
     private static (Window, ScheduleDataGrid) Show(Profile profile)

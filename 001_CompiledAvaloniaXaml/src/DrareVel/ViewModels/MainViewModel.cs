@@ -18,8 +18,7 @@ public partial class MainViewModel : ObservableObject
     {
         ProfileService = profileService;
         EditMode = new(componentsService.CurrentComponents, registeredComponents.Where(c => c.IsComponentContainer).ToList());
-        ProfileService.Profile.ClassPlans.CollectionChanged += OnClassPlansChanged;
-        WatchClassPlans();
+        ClassPlanRules.WatchClassPlans(ProfileService.Profile, () => OnPropertyChanged(nameof(ClassPlan)));
     }
 
     public IProfileService ProfileService { get; }
@@ -33,22 +32,4 @@ public partial class MainViewModel : ObservableObject
     public IDictionary<Guid, Subject> Subjects => ProfileService.Profile.Subjects;
 
     public EditModeViewModel EditMode { get; }
-
-    /// <summary>Follows each plan's TimeRule and IsEnabled (and the time rule's own fields).</summary>
-    private void WatchClassPlans()
-    {
-        foreach (var plan in ProfileService.Profile.ClassPlans.Values)
-        {
-            plan.PropertyChanged -= OnClassPlansChanged;
-            plan.PropertyChanged += OnClassPlansChanged;
-            plan.TimeRule.PropertyChanged -= OnClassPlansChanged;
-            plan.TimeRule.PropertyChanged += OnClassPlansChanged;
-        }
-    }
-
-    private void OnClassPlansChanged(object? sender, EventArgs e)
-    {
-        WatchClassPlans();
-        OnPropertyChanged(nameof(ClassPlan));
-    }
 }

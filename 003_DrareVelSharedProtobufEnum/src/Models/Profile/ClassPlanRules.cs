@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 
 namespace DrareVel.Shared.Models.Profile;
@@ -26,6 +27,35 @@ public static class ClassPlanRules
             && (plan.TimeRule.WeekCountDivTotal <= 1
                 || plan.TimeRule.WeekCountDiv == 0
                 || RotationWeek(weekIndex, plan.TimeRule.WeekCountDivTotal) == plan.TimeRule.WeekCountDiv));
+    }
+
+    /// <summary>
+    /// Calls changed whenever the plan that applies on a day may change: a plan added to or removed
+    /// from the profile, or a plan's TimeRule (or one of its fields) or IsEnabled changed.
+    /// </summary>
+    public static void WatchClassPlans(Profile profile, Action changed)
+    {
+        void Watch()
+        {
+            foreach (var plan in profile.ClassPlans.Values)
+            {
+                plan.PropertyChanged -= OnChanged;
+                plan.PropertyChanged += OnChanged;
+                plan.TimeRule.PropertyChanged -= OnChanged;
+                plan.TimeRule.PropertyChanged += OnChanged;
+            }
+        }
+
+        void OnChanged(object? sender, EventArgs e)
+        {
+            if (sender is ClassPlan && e is PropertyChangedEventArgs { PropertyName: not (nameof(ClassPlan.TimeRule) or nameof(ClassPlan.IsEnabled)) })
+                return;
+            Watch();
+            changed();
+        }
+
+        profile.ClassPlans.CollectionChanged += OnChanged;
+        Watch();
     }
 
     private static int RotationWeek(int weekIndex, int total) => ((weekIndex - 1) % total + total) % total + 1;
