@@ -50,7 +50,7 @@ public partial class ScheduleDataGridColHeaderViewModel : ObservableObject
     {
         var timeLayout = Profile!.TimeLayouts[timeLayoutId];
         var source = CopyFromClassPlan && CopyClassPlanSource is { } sourceId ? Profile.ClassPlans[sourceId] : null;
-        var lessonCount = timeLayout.Layouts.Count(item => item.TimeType == 0);
+        var lessonCount = timeLayout.Lessons.Count();
         var plan = new ClassPlan
         {
             Name = string.IsNullOrWhiteSpace(ClassPlanName) ? SuggestedClassPlanName : ClassPlanName,

@@ -16,9 +16,9 @@ public class ClassInfoMultiConverter : IMultiValueConverter
 {
     public object? Convert(IList<object?> values, Type targetType, object? parameter, CultureInfo culture)
     {
-        if (values[0] is not ClassPlan { TimeLayout: { } timeLayout } plan || values[1] is not TimeLayoutItem { TimeType: 0 } item)
+        if (values[0] is not ClassPlan { TimeLayout: { } timeLayout } plan || values[1] is not TimeLayoutItem item)
             return null;
-        var index = timeLayout.Layouts.Where(x => x.TimeType == 0).ToList().IndexOf(item);
+        var index = timeLayout.Lessons.ToList().IndexOf(item);
         return index >= 0 && index < plan.Classes.Count ? plan.Classes[index] : null;
     }
 }
