@@ -9,7 +9,9 @@ using Avalonia.Markup.Xaml.MarkupExtensions;
 using Avalonia.Markup.Xaml.Templates;
 using Avalonia.Markup.Xaml.XamlIl.Runtime;
 using Avalonia.Styling;
+using DrareVel.Controls.EditMode;
 using DrareVel.Controls.ScheduleDataGrid;
+using DrareVel.Controls.TimeLine;
 using DrareVel.Core.Converters;
 using DrareVel.Shared.Models.Profile;
 
@@ -23,14 +25,19 @@ namespace CompiledAvaloniaXaml
     {
         private const string CreateClassPlanControlUri = "avares://DrareVel/src/add-ins/PresetGeneration/Controls/CreateClassPlanControl.axaml";
 
-        /// <summary>Puts the week schedule's control themes into the application's resources.</summary>
-        public static void AddScheduleDataGridThemes(Application app)
+        /// <summary>
+        /// Puts the control themes of the week schedule, the time line and the edit mode into the
+        /// application's resources.
+        /// </summary>
+        public static void AddControlThemes(Application app)
         {
             IServiceProvider Root() => WithRootObject(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!), app);
 
             app.Resources.Add(typeof(ScheduleDataGrid), BuildScheduleDataGridTheme(Root()));
             app.Resources.Add(typeof(ScheduleDataGridColHeaderControl), BuildScheduleDataGridColHeaderTheme(Root()));
             app.Resources.Add(typeof(ScheduleDataGridCellControl), BuildScheduleDataGridCellTheme(Root()));
+            app.Resources.Add(typeof(TimeLineListControl), BuildTimeLineListControlTheme(Root()));
+            app.Resources.Add(typeof(EditableComponentsListBox), BuildEditableComponentsListBoxTheme(Root()));
         }
 
         /// <summary>ScheduleDataGrid: week switcher, the week's grid and the empty states (LayoutBuilder.BuildRoot).</summary>

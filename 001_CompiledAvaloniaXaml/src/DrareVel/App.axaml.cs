@@ -21,7 +21,7 @@ public partial class App : Application
         AvaloniaXamlLoader.Load(this);
         // The Core theme styles go after the FluentAvalonia theme of App.axaml.
         ThemeStyles.ApplyTo(this);
-        ClassPlanEditorLoader.AddScheduleDataGridThemes(this);
+        ClassPlanEditorLoader.AddControlThemes(this);
     }
 
     public override void OnFrameworkInitializationCompleted()

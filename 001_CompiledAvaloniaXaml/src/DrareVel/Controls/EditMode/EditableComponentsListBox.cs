@@ -6,10 +6,7 @@ using Avalonia;
 using Avalonia.Controls;
 using Avalonia.Controls.Primitives;
 using Avalonia.Input;
-using Avalonia.Markup.Xaml.XamlIl.Runtime;
-using Avalonia.Styling;
 using CommunityToolkit.Mvvm.Input;
-using CompiledAvaloniaXaml;
 using DrareVel.Core.Models.Components;
 using DrareVel.Shared;
 using FluentAvalonia.UI.Controls;
@@ -26,15 +23,11 @@ public class EditableComponentsListBox : ListBox
     public static readonly StyledProperty<bool> IsDraggingProperty =
         AvaloniaProperty.Register<EditableComponentsListBox, bool>(nameof(IsDragging));
 
-    private static readonly ControlTheme DefaultTheme =
-        ClassPlanEditorLoader.BuildEditableComponentsListBoxTheme(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!));
-
     private Button? _addButton;
     private Point _dragPosition;
 
     public EditableComponentsListBox()
     {
-        Theme = DefaultTheme;
         AddComponentCommand = new RelayCommand(() => FlyoutBase.ShowAttachedFlyout(_addButton!));
         AddHandler(Thumb.DragStartedEvent, (_, _) => IsDragging = true);
         AddHandler(PointerMovedEvent, (_, e) => _dragPosition = e.GetPosition(this), handledEventsToo: true);

@@ -1,9 +1,5 @@
-using System;
 using Avalonia;
 using Avalonia.Controls;
-using Avalonia.Markup.Xaml.XamlIl.Runtime;
-using Avalonia.Styling;
-using CompiledAvaloniaXaml;
 
 namespace DrareVel.Controls.TimeLine;
 
@@ -21,14 +17,6 @@ public class TimeLineListControl : ListBox
 
     public static readonly StyledProperty<double> ScaleProperty =
         AvaloniaProperty.Register<TimeLineListControl, double>(nameof(Scale), 1.0);
-
-    private static readonly Lazy<ControlTheme> DefaultTheme =
-        new(() => ClassPlanEditorLoader.BuildTimeLineListControlTheme(XamlIlRuntimeHelpers.CreateRootServiceProviderV3(null!)));
-
-    public TimeLineListControl()
-    {
-        Theme = DefaultTheme.Value;
-    }
 
     /// <summary>Whether moving a point's edge also moves the neighbouring point joined to it.</summary>
     public bool IsSticky
