@@ -100,7 +100,8 @@ public partial class ClassPlanEditorLoader
             // WeekCountDivTotal 2 it reads "1/2周".
             var weekVisibility = new MultiBinding
             {
-                Converter = BoolConverters.And
+                Converter = BoolConverters.And,
+                FallbackValue = false
             };
             weekVisibility.Bindings.Add(new Binding
             {
@@ -150,7 +151,8 @@ public partial class ClassPlanEditorLoader
             overlayText.SetValue(TextBlock.TextProperty, "临时层", BindingPriority.Template);
             overlayText.Bind(Visual.IsVisibleProperty, new Binding("ClassPlan.IsOverlay")
             {
-                RelativeSource = TemplatedParent
+                RelativeSource = TemplatedParent,
+                FallbackValue = false
             });
             overlayText.SetValue(TextBlock.FontWeightProperty, FontWeight.Bold, BindingPriority.Template);
             overlayText.SetValue(TextBlock.FontStyleProperty, FontStyle.Italic, BindingPriority.Template);
