@@ -29,6 +29,9 @@ public class AnimatedIconButtonTests
             var label = canvas.GetLogicalDescendants().OfType<TextBlock>().Single(t => t.Name == "TextElement");
             Assert.Equal(20, canvas.Width);
             Assert.Equal(0, label.Opacity);
+            // Headless, every frame of the width transition hit-tests the pointer again, and
+            // between frames that can miss the button: the canvas keeps its width still here.
+            canvas.Transitions = null;
 
             // Base values: the styles' targets, before the width and opacity transitions run.
             window.MouseMove(inner.TranslatePoint(new Point(inner.Bounds.Width / 2, inner.Bounds.Height / 2), window)!.Value);
