@@ -18,7 +18,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ThemeStyles
     {
-        private partial class XamlClosure_19
+        private partial class LessonsListBoxThemeClosure
         {
             /// <summary>
             /// Builds the control theme for LessonsListBox: resources, list setters, the

@@ -31,12 +31,12 @@ namespace CompiledAvaloniaXaml
             var context = new XamlIlContext.Context<ControlTheme>(serviceProvider, null, null);
             var themeResources = new ResourceDictionary();
             context.PushParent(themeResources);
-            var theme = (ControlTheme)XamlClosure_19.BuildLessonsListBoxTheme(context);
+            var theme = (ControlTheme)LessonsListBoxThemeClosure.BuildLessonsListBoxTheme(context);
             themeResources.MergedDictionaries.Add(theme.Resources);
             return theme;
         }
 
-        private partial class XamlClosure_19
+        private partial class LessonsListBoxThemeClosure
         {
             private static object Resource(IServiceProvider serviceProvider, object key) =>
                 new StaticResourceExtension(key).ProvideValue(serviceProvider)!;

@@ -44,7 +44,7 @@ namespace CompiledAvaloniaXaml
             drawerStyle.Setters.Add(new Setter(TemplatedControl.TemplateProperty, new ControlTemplate
             {
                 Content = XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<Control>(
-                    (nint)(delegate*<IServiceProvider, object>)&TemplateClosure.BuildTemplate, serviceProvider)
+                    (nint)(delegate*<IServiceProvider, object>)&VerticalDrawerTemplateClosure.BuildTemplate, serviceProvider)
             }));
 
             var workingPanelStyle = new Style

@@ -17,7 +17,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ThemeStyles
     {
-        private partial class TemplateClosure
+        private partial class VerticalDrawerTemplateClosure
         {
             public static object BuildTemplate(IServiceProvider serviceProvider)
             {

@@ -17,7 +17,7 @@ namespace CompiledAvaloniaXaml
 {
     public partial class ThemeStyles
     {
-        private partial class TemplateClosure2
+        private partial class TeachingTipTemplateClosure
         {
             /// <summary>
             /// Builds the template tree and returns its root Border. Parts are registered under
