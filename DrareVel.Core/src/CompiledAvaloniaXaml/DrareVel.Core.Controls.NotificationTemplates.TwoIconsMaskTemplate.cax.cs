@@ -41,11 +41,11 @@ namespace CompiledAvaloniaXaml {
             // Merged dictionaries are searched only after this dictionary's own keys, so a key
             // defined here wins over the same key in any of these five includes. Each include gets
             // its own root service provider built from serviceProvider.
-            dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateImageMaskTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
-            dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateSpecialImageTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
-            dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateTwoIconsMaskTemplate(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
-            dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateSimpleTextOverlayTemplate(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
-            dictionary.MergedDictionaries.Add((global::Avalonia.Controls.IResourceProvider)ThemeStyles.CreateHyperlinkPermTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
+            dictionary.MergedDictionaries.Add(ThemeStyles.CreateImageMaskTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
+            dictionary.MergedDictionaries.Add(ThemeStyles.CreateSpecialImageTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
+            dictionary.MergedDictionaries.Add(ThemeStyles.CreateTwoIconsMaskTemplate(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
+            dictionary.MergedDictionaries.Add(ThemeStyles.CreateSimpleTextOverlayTemplate(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
+            dictionary.MergedDictionaries.Add(ThemeStyles.CreateHyperlinkPermTemplateInclude(global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.CreateRootServiceProviderV3(serviceProvider)));
             // Plain IDictionary.Add stores the value at once instead of deferring it; an existing
             // key makes this throw rather than overwrite.
             // The leading and trailing newline and indentation are part of the value, so anything

@@ -41,7 +41,7 @@ namespace CompiledAvaloniaXaml
             // ClipToBounds false lets the highlight draw outside the control's own bounds instead
             // of being cut off at its edge.
             var clipToBoundsSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Visual.ClipToBoundsProperty, Value = false};
-            ((global::Avalonia.Styling.StyleBase)style).Add(clipToBoundsSetter);
+            style.Add(clipToBoundsSetter);
             var templateSetter = new global::Avalonia.Styling.Setter();
             context.PushParent(templateSetter);
             templateSetter.Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty;
@@ -54,7 +54,7 @@ namespace CompiledAvaloniaXaml
             context.PopParent();
             templateSetter.Value = template;
             context.PopParent();
-            ((global::Avalonia.Styling.StyleBase)style).Add(templateSetter);
+            style.Add(templateSetter);
             context.PopParent();
             styles.Add(style);
             context.PopParent();
@@ -93,7 +93,7 @@ namespace CompiledAvaloniaXaml
             var selector = global::Avalonia.Styling.Selectors.OfType(null, typeof(global::DrareVel.Core.Controls.StickerControl));
             var style = new global::Avalonia.Styling.Style() {Selector = selector};
             var templateSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::Avalonia.Controls.Control>((nint)(delegate*<global::System.IServiceProvider, object>)(&StickerControlTemplateClosure.Build_1), context)}};
-            ((global::Avalonia.Styling.StyleBase)style).Add(templateSetter);
+            style.Add(templateSetter);
             styles.Add(style);
             // Selector matches a StickerControl nested anywhere below an element carrying the
             // ":no-easter-eggs" class. It is added after the plain StickerControl style, so when
@@ -101,7 +101,7 @@ namespace CompiledAvaloniaXaml
             var noEasterEggsSelector = global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Descendant(global::Avalonia.Styling.Selectors.Class(null, ":no-easter-eggs")), typeof(global::DrareVel.Core.Controls.StickerControl));
             var noEasterEggsStyle = new global::Avalonia.Styling.Style() {Selector = noEasterEggsSelector};
             var noEasterEggsTemplateSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::Avalonia.Controls.Control>((nint)(delegate*<global::System.IServiceProvider, object>)(&StickerControlTemplateClosure.Build_2), context)}};
-            ((global::Avalonia.Styling.StyleBase)noEasterEggsStyle).Add(noEasterEggsTemplateSetter);
+            noEasterEggsStyle.Add(noEasterEggsTemplateSetter);
             styles.Add(noEasterEggsStyle);
             global::Avalonia.StyledElement styledElement;
             if ((styledElement = (object)styles as global::Avalonia.StyledElement) != null)
@@ -132,7 +132,7 @@ namespace CompiledAvaloniaXaml
             var selector = global::Avalonia.Styling.Selectors.OfType(null, typeof(global::DrareVel.Core.Controls.StickyScrollViewer));
             var style = new global::Avalonia.Styling.Style() {Selector = selector};
             var templateSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Primitives.TemplatedControl.TemplateProperty, Value = new global::Avalonia.Markup.Xaml.Templates.ControlTemplate() {Content = global::Avalonia.Markup.Xaml.XamlIl.Runtime.XamlIlRuntimeHelpers.DeferredTransformationFactoryV3<global::Avalonia.Controls.Control>((nint)(delegate*<global::System.IServiceProvider, object>)(&StickyScrollViewerTemplateClosure.Build_1), context)}};
-            ((global::Avalonia.Styling.StyleBase)style).Add(templateSetter);
+            style.Add(templateSetter);
             // Selects the ContentPresenter named "PART_Header" inside this control's own template.
             // The name must match the element in the template built by
             // StickyScrollViewerTemplateClosure.Build_1, or the rule silently matches nothing.
@@ -142,26 +142,26 @@ namespace CompiledAvaloniaXaml
             // viewer sits; with VerticalAlignment Top it stays pinned above the scrolled content
             // instead of stretching over it.
             var headerRowSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Grid.RowProperty, Value = 0};
-            ((global::Avalonia.Styling.StyleBase)headerStyle).Add(headerRowSetter);
+            headerStyle.Add(headerRowSetter);
             var headerRowSpanSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Grid.RowSpanProperty, Value = 2};
-            ((global::Avalonia.Styling.StyleBase)headerStyle).Add(headerRowSpanSetter);
+            headerStyle.Add(headerRowSpanSetter);
             var headerVerticalAlignmentSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Layout.Layoutable.VerticalAlignmentProperty, Value = global::Avalonia.Layout.VerticalAlignment.Top};
-            ((global::Avalonia.Styling.StyleBase)headerStyle).Add(headerVerticalAlignmentSetter);
-            ((global::Avalonia.Styling.StyleBase)style).Add(headerStyle);
+            headerStyle.Add(headerVerticalAlignmentSetter);
+            style.Add(headerStyle);
             // The main scroll viewer takes only row 1, below the header's starting row. Giving it
             // RowSpan 2 here would stretch it past the grid's second row.
             var mainScrollViewerSelector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Nesting(null)), typeof(global::Avalonia.Controls.ScrollViewer)), "PART_MainScrollViewer");
             var mainScrollViewerStyle = new global::Avalonia.Styling.Style() {Selector = mainScrollViewerSelector};
             var mainScrollViewerRowSpanSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Grid.RowSpanProperty, Value = 1};
-            ((global::Avalonia.Styling.StyleBase)mainScrollViewerStyle).Add(mainScrollViewerRowSpanSetter);
+            mainScrollViewerStyle.Add(mainScrollViewerRowSpanSetter);
             var mainScrollViewerRowSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Grid.RowProperty, Value = 1};
-            ((global::Avalonia.Styling.StyleBase)mainScrollViewerStyle).Add(mainScrollViewerRowSetter);
-            ((global::Avalonia.Styling.StyleBase)style).Add(mainScrollViewerStyle);
+            mainScrollViewerStyle.Add(mainScrollViewerRowSetter);
+            style.Add(mainScrollViewerStyle);
             // Base style for "InnerGrid" has no setters; it exists as a place for later rules and
             // changes nothing by itself.
             var innerGridSelector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Nesting(null)), typeof(global::Avalonia.Controls.Grid)), "InnerGrid");
             var innerGridStyle = new global::Avalonia.Styling.Style() {Selector = innerGridSelector};
-            ((global::Avalonia.Styling.StyleBase)style).Add(innerGridStyle);
+            style.Add(innerGridStyle);
             // Style nested in the StickyScrollViewer style; "^" resolves to the control, so these
             // rules apply only while the control itself has the ":header-collapsed" class.
             var collapsedSelector = global::Avalonia.Styling.Selectors.Class(global::Avalonia.Styling.Selectors.Nesting(null), ":header-collapsed");
@@ -170,23 +170,23 @@ namespace CompiledAvaloniaXaml
             // keeps the placement from the base header style.
             var collapsedHeaderSelector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Nesting(null)), typeof(global::Avalonia.Controls.Presenters.ContentPresenter)), "PART_Header");
             var collapsedHeaderStyle = new global::Avalonia.Styling.Style() {Selector = collapsedHeaderSelector};
-            ((global::Avalonia.Styling.StyleBase)collapsedStyle).Add(collapsedHeaderStyle);
+            collapsedStyle.Add(collapsedHeaderStyle);
             // Repeats the base placement (Row 1, RowSpan 1) for the main scroll viewer while
             // collapsed; changing one copy without the other makes the layout differ between the
             // two states.
             var collapsedMainScrollViewerSelector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Nesting(null)), typeof(global::Avalonia.Controls.ScrollViewer)), "PART_MainScrollViewer");
             var collapsedMainScrollViewerStyle = new global::Avalonia.Styling.Style() {Selector = collapsedMainScrollViewerSelector};
             var collapsedMainScrollViewerRowSpanSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Grid.RowSpanProperty, Value = 1};
-            ((global::Avalonia.Styling.StyleBase)collapsedMainScrollViewerStyle).Add(collapsedMainScrollViewerRowSpanSetter);
+            collapsedMainScrollViewerStyle.Add(collapsedMainScrollViewerRowSpanSetter);
             var collapsedMainScrollViewerRowSetter = new global::Avalonia.Styling.Setter() {Property = global::Avalonia.Controls.Grid.RowProperty, Value = 1};
-            ((global::Avalonia.Styling.StyleBase)collapsedMainScrollViewerStyle).Add(collapsedMainScrollViewerRowSetter);
-            ((global::Avalonia.Styling.StyleBase)collapsedStyle).Add(collapsedMainScrollViewerStyle);
+            collapsedMainScrollViewerStyle.Add(collapsedMainScrollViewerRowSetter);
+            collapsedStyle.Add(collapsedMainScrollViewerStyle);
             // Style for the template's "InnerGrid" with no setters in either state; setters added
             // here apply only while the header is collapsed.
             var collapsedInnerGridSelector = global::Avalonia.Styling.Selectors.Name(global::Avalonia.Styling.Selectors.OfType(global::Avalonia.Styling.Selectors.Template(global::Avalonia.Styling.Selectors.Nesting(null)), typeof(global::Avalonia.Controls.Grid)), "InnerGrid");
             var collapsedInnerGridStyle = new global::Avalonia.Styling.Style() {Selector = collapsedInnerGridSelector};
-            ((global::Avalonia.Styling.StyleBase)collapsedStyle).Add(collapsedInnerGridStyle);
-            ((global::Avalonia.Styling.StyleBase)style).Add(collapsedStyle);
+            collapsedStyle.Add(collapsedInnerGridStyle);
+            style.Add(collapsedStyle);
             // The outer style is added only after all nested styles are attached, so the
             // collection never holds a partly built style.
             styles.Add(style);
