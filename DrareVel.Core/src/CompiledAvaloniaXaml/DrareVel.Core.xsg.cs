@@ -198,9 +198,9 @@ namespace CompiledAvaloniaXaml {
             }
             // A Styles object is not a StyledElement, so this branch is skipped for the objects
             // passed in here. It only attaches the name scope when the root can hold one.
-            if ((object)obj_0 is global::Avalonia.StyledElement ___styled_element__gen_2)
+            if ((object)obj_0 is global::Avalonia.StyledElement styledElement)
             {
-                global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_2, xamlIlContext.AvaloniaNameScope);
+                global::Avalonia.Controls.NameScope.SetNameScope(styledElement, xamlIlContext.AvaloniaNameScope);
             }
             // Completing the scope seals it, so no further names can be registered after
             // population.
@@ -499,9 +499,9 @@ namespace CompiledAvaloniaXaml {
             }
             // Same name-scope handling as in the Shimmer styles; it is skipped when the root is a
             // plain Styles.
-            if ((object)obj_0 is global::Avalonia.StyledElement ___styled_element__gen_2)
+            if ((object)obj_0 is global::Avalonia.StyledElement styledElement)
             {
-                global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_2, xamlIlContext.AvaloniaNameScope);
+                global::Avalonia.Controls.NameScope.SetNameScope(styledElement, xamlIlContext.AvaloniaNameScope);
             }
             xamlIlContext.AvaloniaNameScope.Complete();
         }
@@ -651,9 +651,9 @@ namespace CompiledAvaloniaXaml {
             }
             // This checks obj_9, which refers to the same Styles as obj_0. The root here is never
             // pushed as a parent, unlike in the two methods above.
-            if ((object)obj_9 is global::Avalonia.StyledElement ___styled_element__gen_7)
+            if ((object)obj_9 is global::Avalonia.StyledElement styledElement)
             {
-                global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_7, xamlIlContext.AvaloniaNameScope);
+                global::Avalonia.Controls.NameScope.SetNameScope(styledElement, xamlIlContext.AvaloniaNameScope);
             }
             xamlIlContext.AvaloniaNameScope.Complete();
         }
@@ -700,9 +700,9 @@ namespace CompiledAvaloniaXaml {
                     _root.Add(objLvl2_0);
                 }
             }
-            if ((object)obj_0 is global::Avalonia.StyledElement ___styled_element__gen_1)
+            if ((object)obj_0 is global::Avalonia.StyledElement styledElement)
             {
-                global::Avalonia.Controls.NameScope.SetNameScope(___styled_element__gen_1, xamlIlContext.AvaloniaNameScope);
+                global::Avalonia.Controls.NameScope.SetNameScope(styledElement, xamlIlContext.AvaloniaNameScope);
             }
             xamlIlContext.AvaloniaNameScope.Complete();
         }
